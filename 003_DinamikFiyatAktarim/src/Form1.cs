@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
+using STOKSAYIM;
 
 namespace DinamikFiyatAktarim
 {

@@ -1,0 +1,28 @@
+namespace STOKSAYIM {
+    
+    
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
+    internal sealed partial class SAYIM : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static SAYIM defaultInstance = ((SAYIM)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new SAYIM())));
+        
+        public static SAYIM Default {
+            get {
+                return defaultInstance;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int KULID {
+            get {
+                return ((int)(this["KULID"]));
+            }
+            set {
+                this["KULID"] = value;
+            }
+        }
+    }
+}
