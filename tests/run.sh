@@ -6,10 +6,11 @@ cd "$(dirname "$0")/.."
 PARTS="${1:-}"
 ART="${2:-$PWD/tests/out}"
 [ -z "$PARTS" ] && { dotnet build Enterprise.sln --artifacts-path "$ART" -v q -nologo || exit 1; }
-dotnet build tests/Enterprise.Tests/Enterprise.Tests.csproj --artifacts-path "$ART" -v q -nologo ${PARTS:+-p:Parts=$PARTS} || exit 1
+dotnet build tests/Enterprise.Tests/Enterprise.Tests.csproj --artifacts-path "$ART" -v q -nologo ${PARTS:+-p:Parts=${PARTS//,/%2C}} || exit 1
+bash stubs/printer/setup.sh >/dev/null 2>&1 || echo "printer stand-in not set up (needs root, cups, cups-pdf)"
 OUT="$ART/bin/Enterprise.Tests/debug"
 cd "$OUT" || exit 1
-export LANG=tr_TR.UTF-8 LC_ALL=tr_TR.UTF-8 MONO_IOMAP=all
+export LANG=tr_TR.UTF-8 MONO_IOMAP=all
 xvfb-run -a -s "-screen 0 1280x1024x24" mono xunit.console.exe Enterprise.Tests.dll -noshadow -parallel none -xml results.xml ${XUNIT_ARGS:-}
 rc=$?
 python3 - results.xml <<'PY'

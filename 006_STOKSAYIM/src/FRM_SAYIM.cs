@@ -223,11 +223,11 @@ namespace STOKSAYIM
 
                                 C_FUNCTION.F_RUNSQL("UPDATE SAYIMYEDEK SET " +
                                      "TARIH = '" + DateTime.Now + "', " +
-                                     "MIKTAR = '" + (C_EXTENSIONMETHOD.ToDecimal(GRID_SAYIM.Rows[I].Cells["AMOUNT"].Value.ToString()) - C_EXTENSIONMETHOD.ToDecimal(GRID_SAYIM.Rows[I].Cells["BAKIYE"].Value.ToString())) + "', " +
+                                     "MIKTAR = '" + (C_EXTENSIONMETHOD.ToDecimal(GRID_SAYIM.Rows[I].Cells["AMOUNT"].Value.ToString()) - C_EXTENSIONMETHOD.ToDecimal(GRID_SAYIM.Rows[I].Cells["BAKIYE"].Value.ToString())).ToString().Replace(',', '.') + "', " +
                                      "BIRIMFIYAT = '" + MALIYET.ToString().Replace(',', '.') + "', " +
                                      "TUTAR = '" + (MALIYET * (C_EXTENSIONMETHOD.ToDecimal(GRID_SAYIM.Rows[I].Cells["AMOUNT"].Value.ToString()) - C_EXTENSIONMETHOD.ToDecimal(GRID_SAYIM.Rows[I].Cells["BAKIYE"].Value.ToString()))).ToString().Replace(',', '.') + "', " +
-                                     "GIRIS = '" + GIRIS + "', " +
-                                     "CIKIS = '" + CIKIS + "', " +
+                                     "GIRIS = '" + GIRIS.ToString().Replace(',', '.') + "', " +
+                                     "CIKIS = '" + CIKIS.ToString().Replace(',', '.') + "', " +
                                      "MALIYET = '" + MALIYET.ToString().Replace(',', '.') + "', " +
                                      "KDVSIZNETTUTAR = '" + (MALIYET * (C_EXTENSIONMETHOD.ToDecimal(GRID_SAYIM.Rows[I].Cells["AMOUNT"].Value.ToString()) - C_EXTENSIONMETHOD.ToDecimal(GRID_SAYIM.Rows[I].Cells["BAKIYE"].Value.ToString()))).ToString().Replace(',', '.') + "', " +
                                      "KDVLINETTUTAR = '" + (MALIYET * (C_EXTENSIONMETHOD.ToDecimal(GRID_SAYIM.Rows[I].Cells["AMOUNT"].Value.ToString()) - C_EXTENSIONMETHOD.ToDecimal(GRID_SAYIM.Rows[I].Cells["BAKIYE"].Value.ToString()))).ToString().Replace(',', '.') + "' " +

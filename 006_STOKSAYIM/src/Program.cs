@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace STOKSAYIM
@@ -20,8 +21,18 @@ namespace STOKSAYIM
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     using (FRM_SAYIM sayim = new FRM_SAYIM())
+                    using (FRM_SAYIMADI adi = new FRM_SAYIMADI())
                     {
-                        sayim.SAYIM = "";
+                        // The name of a saved count continues it; ÇIKIŞ or a new name starts a new count.
+                        adi.SAYIMADI = "";
+                        string ad = adi.ShowDialog() == DialogResult.OK ? adi.SAYIMADI : "";
+                        using (SqlConnection con = new SqlConnection(C_DATABASE.DB_CONNECT(true)))
+                        using (SqlCommand cmd = new SqlCommand("SELECT COUNT(*) FROM SAYIMYEDEK WHERE SAYIMADI = @SAYIMADI", con))
+                        {
+                            con.Open();
+                            cmd.Parameters.AddWithValue("@SAYIMADI", ad);
+                            sayim.SAYIM = Convert.ToInt32(cmd.ExecuteScalar()) > 0 ? ad : "";
+                        }
                         sayim.ShowDialog();
                     }
                 }

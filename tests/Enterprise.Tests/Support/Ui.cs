@@ -14,6 +14,9 @@ namespace Enterprise.Tests
         /// <summary>Texts of the message boxes closed by the last Run.</summary>
         public static readonly List<string> Messages = new List<string>();
 
+        /// <summary>When set, message boxes asking Yes/No are answered Yes instead of closed.</summary>
+        public static bool AnswerYes;
+
         /// <summary>
         /// Runs action (which may open modal windows). Each time a form of type T shows, answer is
         /// called on it (it should set controls and click a button or close the form). Message boxes
@@ -34,7 +37,8 @@ namespace Enterprise.Tests
                     {
                         seen.Add(f);
                         Messages.Add(MessageText(f));
-                        f.Close();
+                        var yes = AnswerYes ? f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Yes" || b.Text == "Evet") : null;
+                        if (yes != null) yes.PerformClick(); else f.Close();
                     }
                     else if (queue.Count > 0 && queue.Peek().Type.IsInstanceOfType(f) && f.Modal)
                     {
