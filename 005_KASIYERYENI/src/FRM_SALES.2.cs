@@ -31,10 +31,10 @@ namespace KASIYERYENI
                             customerIdLabel.Text = RD["CARIID"].ToString();
                             TXT_CARICODE.Text = RD["KOD"].ToString();
                             TXT_UNVAN.Text = RD["UNVAN"].ToString();
-                            // SelectedValue is set from a string, so it only selects an item whose
-                            // value matches this text.
-                            CMBX_DEALER.SelectedValue = RD["SATICIID"].ToString();
-                            CMBX_WAREHOUSE.SelectedValue = RD["AMBARNOID"].ToString();
+                            // SelectedValue takes the id as a number, the type of the combos' value
+                            // columns.
+                            CMBX_DEALER.SelectedValue = C_EXTENSIONMETHOD.ToInt32(RD["SATICIID"].ToString());
+                            CMBX_WAREHOUSE.SelectedValue = C_EXTENSIONMETHOD.ToInt32(RD["AMBARNOID"].ToString());
                         }
                         RD.Close();
                     }
@@ -323,9 +323,9 @@ namespace KASIYERYENI
                     }
                 }
 
-                // After the lines are written, the card counter is set to the number after FISNO.
+                // After the lines are written, the card counter is set to FISNO, the number used.
                 // This runs on both branches, even when no slot was used.
-                C_FUNCTION.F_RUNSQL("UPDATE IP_KREDIKARTI SET IP = '" + C_FUNCTION.F_INCREMENT(FISNO, C_FUNCTION.Mode.Numeric).ToString() + "'", "conn");
+                C_FUNCTION.F_RUNSQL("UPDATE IP_KREDIKARTI SET IP = '" + F_SQLTEXT(FISNO) + "'", "conn");
                 return ID1;
             }
         }

@@ -232,6 +232,7 @@ namespace KASIYERYENI
                                 TXT_CARICODE.Text = dr["CODE"].ToString();
                                 TXT_UNVAN.Text = dr["NAME"].ToString();
                                 customerIdLabel.Text = dr["Cari_ID"].ToString();
+                                F_CUSTOMERDETAIL();
                             }
                             dr.Close();
                         }
@@ -399,7 +400,7 @@ namespace KASIYERYENI
                             }
                             // Deleting takes off one unit at a time. A line with amount 3 and
                             // price 2.50 becomes amount 2 with total 5.00. INDIRIMLITUTAR is then
-                            // TOTAL minus the unchanged ISKTUTAR. A line with amount 1 or less is
+                            // TOTAL minus ISKTUTAR. A line with amount 1 or less is
                             // removed instead.
                             if (C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[GRID_PRODUCT.CurrentRow.Index].Cells["AMOUNT"].Value.ToString()) > 1)
                             {

@@ -50,6 +50,7 @@ namespace KASIYERYENI
                                         // Unlike the price branch, this TOTAL is stored without
                                         // "F" formatting. Example: 3 × 12.50 gives 37.50 here.
                                         GRID_PRODUCT.Rows[e.RowIndex].Cells["TOTAL"].Value = (C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[e.RowIndex].Cells["AMOUNT"].Value.ToString()) * C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[e.RowIndex].Cells["PRICE"].Value.ToString())).ToString();
+                                        GRID_PRODUCT.Rows[e.RowIndex].Cells["ISKTUTAR"].Value = (C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[e.RowIndex].Cells["TOTAL"].Value.ToString()) * (C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[e.RowIndex].Cells["ISKRATE"].Value.ToString()) / 100)).ToString("F");
                                         // INDIRIMLITUTAR is the line total after discount.
                                         // Example: TOTAL 37.50 minus ISKTUTAR 5.00 gives "32.50".
                                         // TOTAL must be written first, because it is read back
@@ -144,6 +145,7 @@ namespace KASIYERYENI
                                         // TOTAL is formatted with "F" here, which gives two
                                         // decimals in the current culture.
                                         GRID_PRODUCT.Rows[e.RowIndex].Cells["TOTAL"].Value = (C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[e.RowIndex].Cells["AMOUNT"].Value.ToString()) * C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[e.RowIndex].Cells["PRICE"].Value.ToString())).ToString("F");
+                                        GRID_PRODUCT.Rows[e.RowIndex].Cells["ISKTUTAR"].Value = (C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[e.RowIndex].Cells["TOTAL"].Value.ToString()) * (C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[e.RowIndex].Cells["ISKRATE"].Value.ToString()) / 100)).ToString("F");
                                         GRID_PRODUCT.Rows[e.RowIndex].Cells["INDIRIMLITUTAR"].Value = (C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[e.RowIndex].Cells["TOTAL"].Value.ToString()) - C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[e.RowIndex].Cells["ISKTUTAR"].Value.ToString())).ToString("F");
                                         F_TOTALPRICE();
 
@@ -181,9 +183,11 @@ namespace KASIYERYENI
                                     }
                                     else
                                     {
-                                        // A rate above the limit is left in the cell. ISKTUTAR and
-                                        // the totals keep their previous values.
+                                        // A rate above the limit is refused: the cell goes back to the
+                                        // rate of the ISKTUTAR kept, so the saved line keeps it too.
                                         MessageBox.Show(@"Uygulanan Iskonto Oranı Maximum %" + C_VARIABLE.ISKORANI + " Olabilir.");
+                                        decimal ESKITUTAR = C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[e.RowIndex].Cells["TOTAL"].Value.ToString());
+                                        GRID_PRODUCT.Rows[e.RowIndex].Cells["ISKRATE"].Value = (ESKITUTAR == 0 ? 0 : C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[e.RowIndex].Cells["ISKTUTAR"].Value.ToString()) * 100 / ESKITUTAR).ToString("F");
                                     }
                                     break;
                                 case 9:
@@ -229,7 +233,7 @@ namespace KASIYERYENI
                                 F_KASAHAREKET(DTP_DATE.Value, IPFATURA, TXT_CARICODE.Text, TXT_UNVAN.Text, C_EXTENSIONMETHOD.ToInt32(customerIdLabel.Text), "", C_FUNCTION.F_GETVALUE(@"SELECT Fis_No FROM FATURAKART WHERE Fatura_ID = '" + ISLEMID + "'", "conn") + " Nolu Peşin Satış İşlemidir.", "Nakit Tahsilat Fişi", C_VARIABLE.NAKITKASAID, C_VARIABLE.NAKITKASAKOD, C_VARIABLE.NAKITKASAAD, 0, C_EXTENSIONMETHOD.ToDecimal(TXT_NETTUTAR.Text), C_EXTENSIONMETHOD.ToInt32(CMBX_DEALER.SelectedValue.ToString()), ISLEMID, 0);
 
                                 //IP INCREMENTING/UPDATING
-                                C_FUNCTION.F_RUNSQL("UPDATE IP_KNTF1 SET IP = '" + C_FUNCTION.F_INCREMENT(IPFATURA, C_FUNCTION.Mode.Numeric) + "'", "conn");
+                                C_FUNCTION.F_RUNSQL("UPDATE IP_KNTF1 SET IP = '" + IPFATURA + "'", "conn");
                                 //FORM LOAD OLAYLARI.
                                 F_CLEAN();
                                 F_CUSTOMERDETAIL();
@@ -295,11 +299,9 @@ namespace KASIYERYENI
                                     IPFATURA = C_FUNCTION.F_INCREMENT(C_FUNCTION.F_GETVALUE(@"SELECT CASE WHEN LTRIM(RTRIM(IP)) = '' THEN '0000000001' WHEN LTRIM(RTRIM(IP)) IS NULL THEN '0000000001' WHEN LTRIM(RTRIM(IP)) <> '' THEN LTRIM(RTRIM(IP)) END FROM IP_KNTF1", "conn"), C_FUNCTION.Mode.Numeric).ToString();
                                     F_KASAHAREKET(DTP_DATE.Value, IPFATURA, TXT_CARICODE.Text, TXT_UNVAN.Text, C_EXTENSIONMETHOD.ToInt32(customerIdLabel.Text), "", C_FUNCTION.F_GETVALUE(@"SELECT Fis_No FROM FATURAKART WHERE Fatura_ID = '" + ISLEMID + "'", "conn") + " Nolu Peşin Satış İşlemidir.", "Nakit Tahsilat Fişi", C_EXTENSIONMETHOD.ToInt32(C_FUNCTION.F_GETVALUE(@"SELECT Kasa_ID FROM KASAKART WHERE Kasa_ID = (SELECT NAKITKASAID FROM KASIYERKULLANICI WHERE KULLANICIID = (SELECT Kullanici_ID FROM FATURAKART WHERE Fatura_ID = '" + ISLEMID + "'))", "conn")), C_FUNCTION.F_GETVALUE(@"SELECT Kasa_Kod FROM KASAKART WHERE Kasa_ID = (SELECT NAKITKASAID FROM KASIYERKULLANICI WHERE KULLANICIID = (SELECT Kullanici_ID FROM FATURAKART WHERE Fatura_ID = '" + ISLEMID + "'))", "conn"), C_FUNCTION.F_GETVALUE(@"SELECT Kasa_Ad FROM KASAKART WHERE Kasa_ID = (SELECT NAKITKASAID FROM KASIYERKULLANICI WHERE KULLANICIID = (SELECT Kullanici_ID FROM FATURAKART WHERE Fatura_ID = '" + ISLEMID + "'))", "conn"), 0, C_EXTENSIONMETHOD.ToDecimal(TXT_NETTUTAR.Text), C_EXTENSIONMETHOD.ToInt32(CMBX_DEALER.SelectedValue.ToString()), ISLEMID, 0);
 
-                                    // The IP counter is stored one step past the number just used.
-                                    // The next sale increments what is read, so each new receipt
-                                    // skips a value. For example, if IP holds 0000000005, this
-                                    // sale uses 6 and stores 7, and the next sale uses 8.
-                                    C_FUNCTION.F_RUNSQL("UPDATE IP_KNTF1 SET IP = '" + C_FUNCTION.F_INCREMENT(IPFATURA, C_FUNCTION.Mode.Numeric) + "'", "conn");
+                                    // The IP counter stores the number just used, so the next sale
+                                    // gets the one after it.
+                                    C_FUNCTION.F_RUNSQL("UPDATE IP_KNTF1 SET IP = '" + IPFATURA + "'", "conn");
                                     F_CLEAN();
                                     F_CUSTOMERDETAIL();
                                     TXT_BARCODE.Focus();

@@ -126,6 +126,11 @@ namespace KASIYERYENI
                                         // removed first. Otherwise the re-booked payment would sit
                                         // next to the old one.
                                         int ID = F_ODEME2(0, 0);
+                                        if (ID == 0)
+                                        {
+                                            MessageBox.Show("Bu Fiş Numarasına bağlı Fatura bulunmaktadır.");
+                                            return;
+                                        }
 
                                         C_FUNCTION.F_RUNSQL("DELETE FROM KASAHAREKET WHERE Fatura_ID = '" + ID + "'", "conn");
                                         // POSHAREKET is keyed by the account movement id, not the
@@ -358,6 +363,11 @@ namespace KASIYERYENI
                             if (dialogResult == DialogResult.OK)
                             {
                                 int ID = F_ODEME2(0, 0);
+                                if (ID == 0)
+                                {
+                                    MessageBox.Show("Bu Fiş Numarasına bağlı Fatura bulunmaktadır.");
+                                    return;
+                                }
                                 // When re-saving, earlier movements are cleared. POSHAREKET is
                                 // deleted before CARIHAREKET because its key is read from
                                 // CARIHAREKET.
@@ -375,15 +385,14 @@ namespace KASIYERYENI
                                 if (FRMANLASMA.POS[9] != "" && FRMANLASMA.POS[9] != "0")
                                 {
                                     // This reads the current cash slip counter, with a blank or
-                                    // NULL value treated as '0000000001'. The value stored on line
-                                    // 313 is incremented twice from what was read, so it moves
-                                    // past the number just used.
+                                    // NULL value treated as '0000000001'. The slip gets the next
+                                    // number, which is then stored.
                                     string INCVALUE = C_FUNCTION.F_INCREMENT(C_FUNCTION.F_GETVALUE("SELECT CASE WHEN LTRIM(RTRIM(IP)) = '' THEN '0000000001' WHEN LTRIM(RTRIM(IP)) IS NULL THEN '0000000001' WHEN LTRIM(RTRIM(IP)) <> '' THEN LTRIM(RTRIM(IP)) END FROM IP_KNTF1", "conn"), C_FUNCTION.Mode.Numeric).ToString();
 
-                                    int KASAISLEMID = F_KASAHAREKET(DTP_DATE.Value, TXT_FISNO.Text, TXT_CARICODE.Text, TXT_UNVAN.Text, C_EXTENSIONMETHOD.ToInt32(customerIdLabel.Text), "", C_FUNCTION.F_GETVALUE("SELECT Fis_No FROM FATURAKART WHERE Fatura_ID = '" + ID + "'", "conn") + " Nolu Peşin Satış İşlemidir.", "Nakit Tahsilat Fişi", C_VARIABLE.NAKITKASAID, C_VARIABLE.NAKITKASAKOD, C_VARIABLE.NAKITKASAAD, 0, C_EXTENSIONMETHOD.ToDecimal(FRMANLASMA.POS[9]), C_EXTENSIONMETHOD.ToInt32(CMBX_DEALER.SelectedValue.ToString()), ID, 0);
+                                    int KASAISLEMID = F_KASAHAREKET(DTP_DATE.Value, INCVALUE, TXT_CARICODE.Text, TXT_UNVAN.Text, C_EXTENSIONMETHOD.ToInt32(customerIdLabel.Text), "", C_FUNCTION.F_GETVALUE("SELECT Fis_No FROM FATURAKART WHERE Fatura_ID = '" + ID + "'", "conn") + " Nolu Peşin Satış İşlemidir.", "Nakit Tahsilat Fişi", C_VARIABLE.NAKITKASAID, C_VARIABLE.NAKITKASAKOD, C_VARIABLE.NAKITKASAAD, 0, C_EXTENSIONMETHOD.ToDecimal(FRMANLASMA.POS[9]), C_EXTENSIONMETHOD.ToInt32(CMBX_DEALER.SelectedValue.ToString()), ID, 0);
 
                                     C_FUNCTION.F_RUNSQL("UPDATE KASTAKSITLISATIS SET ISLEMID = '" + KASAISLEMID + "', FATURAID = '" + ID + "' WHERE ID = '" + C_EXTENSIONMETHOD.ToInt32(FRMANLASMA.POS[10]) + "'", "conn");
-                                    C_FUNCTION.F_RUNSQL("UPDATE IP_KNTF1 SET IP = '" + F_SQLTEXT(C_FUNCTION.F_INCREMENT(INCVALUE, C_FUNCTION.Mode.Numeric).ToString()) + "'", "conn");
+                                    C_FUNCTION.F_RUNSQL("UPDATE IP_KNTF1 SET IP = '" + F_SQLTEXT(INCVALUE) + "'", "conn");
                                 }
 
                                 POSBILGILERI.Clear();
@@ -392,10 +401,10 @@ namespace KASIYERYENI
                                     POSBILGILERI.Add(FRMANLASMA.POS[i]);
                                 }
 
-                                // The card amount is the sum of POS slots 2, 5 and 7. For example,
+                                // The card amount is the sum of POS slots 2, 5 and 8. For example,
                                 // 100 + 50 + 25 books 175. The return value is a comma-separated
                                 // list of transaction numbers, with "0" marking an unused slot.
-                                string ANSISLEMNO = F_POSHAREKET(DTP_DATE.Value, C_FUNCTION.F_INCREMENT(C_FUNCTION.F_GETVALUE("SELECT CASE WHEN LTRIM(RTRIM(IP)) = '' THEN '0000000001' WHEN LTRIM(RTRIM(IP)) IS NULL THEN '0000000001' WHEN LTRIM(RTRIM(IP)) <> '' THEN LTRIM(RTRIM(IP)) END FROM IP_KREDIKARTI", "conn"), C_FUNCTION.Mode.Numeric).ToString(), TXT_CARICODE.Text, TXT_UNVAN.Text, C_EXTENSIONMETHOD.ToInt32(customerIdLabel.Text), "", C_FUNCTION.F_GETVALUE("SELECT Fis_No FROM FATURAKART WHERE Fatura_ID = '" + ID + "'", "conn") + " Nolu Peşin Satış Faturası İle Tahsil Edilmiştir.", C_EXTENSIONMETHOD.ToDecimal(FRMANLASMA.POS[2]) + C_EXTENSIONMETHOD.ToDecimal(FRMANLASMA.POS[5]) + C_EXTENSIONMETHOD.ToDecimal(FRMANLASMA.POS[7]), 0, C_EXTENSIONMETHOD.ToInt32(CMBX_DEALER.SelectedValue.ToString()), ID, 0, 0);
+                                string ANSISLEMNO = F_POSHAREKET(DTP_DATE.Value, C_FUNCTION.F_INCREMENT(C_FUNCTION.F_GETVALUE("SELECT CASE WHEN LTRIM(RTRIM(IP)) = '' THEN '0000000001' WHEN LTRIM(RTRIM(IP)) IS NULL THEN '0000000001' WHEN LTRIM(RTRIM(IP)) <> '' THEN LTRIM(RTRIM(IP)) END FROM IP_KREDIKARTI", "conn"), C_FUNCTION.Mode.Numeric).ToString(), TXT_CARICODE.Text, TXT_UNVAN.Text, C_EXTENSIONMETHOD.ToInt32(customerIdLabel.Text), "", C_FUNCTION.F_GETVALUE("SELECT Fis_No FROM FATURAKART WHERE Fatura_ID = '" + ID + "'", "conn") + " Nolu Peşin Satış Faturası İle Tahsil Edilmiştir.", C_EXTENSIONMETHOD.ToDecimal(FRMANLASMA.POS[2]) + C_EXTENSIONMETHOD.ToDecimal(FRMANLASMA.POS[5]) + C_EXTENSIONMETHOD.ToDecimal(FRMANLASMA.POS[8]), 0, C_EXTENSIONMETHOD.ToInt32(CMBX_DEALER.SelectedValue.ToString()), ID, 0, 0);
 
                                 string ISLEMID = "";
                                 // This collects instalment ids until the first zero, so ids after
@@ -416,9 +425,9 @@ namespace KASIYERYENI
                                     }
                                 }
 
-                                // If every id is zero, ISLEMID stays empty and the IN clause is
-                                // left empty.
-                                C_FUNCTION.F_RUNSQL("UPDATE KASTAKSITLISATIS SET ISLEMID = '" + ID + "', FATURAID = '" + ID + "' WHERE ID IN (" + ISLEMID + ")", "conn");
+                                // If every id is zero, ISLEMID stays empty and nothing is linked.
+                                if (ISLEMID != "")
+                                    C_FUNCTION.F_RUNSQL("UPDATE KASTAKSITLISATIS SET ISLEMID = '" + ID + "', FATURAID = '" + ID + "' WHERE ID IN (" + ISLEMID + ")", "conn");
 
                                 string[] SPLITDIZI = ANSISLEMNO.Split(',');
 
@@ -475,8 +484,8 @@ namespace KASIYERYENI
                         F_KASAHAREKET(Convert.ToDateTime(NAKITTAHSILAT.dizi[0]), NAKITTAHSILAT.dizi[1], NAKITTAHSILAT.dizi[2], NAKITTAHSILAT.dizi[3], C_EXTENSIONMETHOD.ToInt32(NAKITTAHSILAT.dizi[4]), NAKITTAHSILAT.dizi[5], NAKITTAHSILAT.dizi[6], NAKITTAHSILAT.dizi[7], C_VARIABLE.NAKITKASAID, C_VARIABLE.NAKITKASAKOD, C_VARIABLE.NAKITKASAAD, C_EXTENSIONMETHOD.ToDecimal(NAKITTAHSILAT.dizi[8]), C_EXTENSIONMETHOD.ToDecimal(NAKITTAHSILAT.dizi[9]), C_EXTENSIONMETHOD.ToInt32(NAKITTAHSILAT.dizi[10]), C_EXTENSIONMETHOD.ToInt32(NAKITTAHSILAT.dizi[11]), 0);
 
                         // After booking, the cash slip counter IP_KNTF1 is set to the used slip
-                        // number plus one.
-                        C_FUNCTION.F_RUNSQL("UPDATE IP_KNTF1 SET IP = '" + F_SQLTEXT(C_FUNCTION.F_INCREMENT(NAKITTAHSILAT.dizi[1], C_FUNCTION.Mode.Numeric).ToString()) + "'", "conn");
+                        // number.
+                        C_FUNCTION.F_RUNSQL("UPDATE IP_KNTF1 SET IP = '" + F_SQLTEXT(NAKITTAHSILAT.dizi[1]) + "'", "conn");
                         F_CUSTOMERDETAIL();
                     }
                     else if (dialogResult == DialogResult.Cancel)
@@ -547,7 +556,7 @@ namespace KASIYERYENI
                     {
                         F_KASAHAREKET(Convert.ToDateTime(NAKIODEME.dizi[0]), NAKIODEME.dizi[1], NAKIODEME.dizi[2], NAKIODEME.dizi[3], C_EXTENSIONMETHOD.ToInt32(NAKIODEME.dizi[4]), NAKIODEME.dizi[5], NAKIODEME.dizi[6], NAKIODEME.dizi[7], C_VARIABLE.NAKITKASAID, C_VARIABLE.NAKITKASAKOD, C_VARIABLE.NAKITKASAAD, C_EXTENSIONMETHOD.ToDecimal(NAKIODEME.dizi[8]), C_EXTENSIONMETHOD.ToDecimal(NAKIODEME.dizi[9]), C_EXTENSIONMETHOD.ToInt32(NAKIODEME.dizi[10]), C_EXTENSIONMETHOD.ToInt32(NAKIODEME.dizi[11]), 0);
 
-                        C_FUNCTION.F_RUNSQL("UPDATE IP_KNTF1 SET IP = '" + F_SQLTEXT(C_FUNCTION.F_INCREMENT(NAKIODEME.dizi[1], C_FUNCTION.Mode.Numeric).ToString()) + "'", "conn");
+                        C_FUNCTION.F_RUNSQL("UPDATE IP_KNTF1 SET IP = '" + F_SQLTEXT(NAKIODEME.dizi[1]) + "'", "conn");
                         F_CUSTOMERDETAIL();
                     }
                     else if (dialogResult == DialogResult.Cancel)
@@ -560,6 +569,19 @@ namespace KASIYERYENI
             {
                 MessageBox.Show("Bu İşlem İçin Yetkiniz Yoktur.");
             }
+        }
+
+        /// <summary>
+        /// Tab would move the focus before KeyDown sees it; here it opens the change calculator.
+        /// </summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData == Keys.Tab)
+            {
+                FRM_SALES_KeyDown(this, new KeyEventArgs(keyData));
+                return true;
+            }
+            return base.ProcessDialogKey(keyData);
         }
 
         /// <summary>

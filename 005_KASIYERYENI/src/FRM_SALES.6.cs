@@ -141,6 +141,8 @@ namespace KASIYERYENI
                               // The discounted amount is rebuilt as total minus discount, so
                               // 100.00 - 10.00 gives 90.00.
                               GRID_PRODUCT.Rows[i].Cells["INDIRIMLITUTAR"].Value = (Convert.ToDecimal(reader["TUTAR"]) - Convert.ToDecimal(reader["ISKTUTAR"])).ToString("F");
+                              GRID_PRODUCT.Rows[i].Cells["SIRAID"].Value = i + 1;
+                              GRID_PRODUCT.Rows[i].Cells["MIKTAR2"].Value = reader["MIKTAR"].ToString();
                           }
                           reader.Close();
                       }
@@ -350,6 +352,11 @@ namespace KASIYERYENI
                                   // F_ODEME2 returns the invoice id. That id links the cash and
                                   // card movements and supplies their Fis_No text.
                                   int PESSATID = F_ODEME2(0, magazaid);
+                                  if (PESSATID == 0)
+                                  {
+                                      MessageBox.Show("Bu Fiş Numarasına bağlı Fatura bulunmaktadır.");
+                                      return;
+                                  }
                              
                                   // Cash is recorded only when the dialog reports a cash amount
                                   // other than "0". A card movement is written either way.
@@ -362,8 +369,8 @@ namespace KASIYERYENI
 
                                       F_KASAHAREKET(DTP_DATE.Value, sayac, TXT_CARICODE.Text, TXT_UNVAN.Text, C_EXTENSIONMETHOD.ToInt32(customerIdLabel.Text), "", C_FUNCTION.F_GETVALUE("SELECT Fis_No FROM FATURAKART WHERE Fatura_ID = '" + PESSATID + "'", "conn") + " Nolu Peşin Satış İşlemidir.", "Nakit Tahsilat Fişi", C_VARIABLE.NAKITKASAID, C_VARIABLE.NAKITKASAKOD, C_VARIABLE.NAKITKASAAD, 0, C_EXTENSIONMETHOD.ToDecimal(frm.NAKITODEME), C_EXTENSIONMETHOD.ToInt32(CMBX_DEALER.SelectedValue.ToString()), PESSATID, 0);
 
-                                      // The stored counter is moved one past the number just used.
-                                      C_FUNCTION.F_RUNSQL("UPDATE IP_KNTF1 SET IP = '" + C_FUNCTION.F_INCREMENT(sayac, C_FUNCTION.Mode.Numeric).ToString() + "'", "conn");
+                                      // The stored counter is set to the number just used.
+                                      C_FUNCTION.F_RUNSQL("UPDATE IP_KNTF1 SET IP = '" + sayac + "'", "conn");
                                   }//KASA HAREKETLERİNE GİRİLİYOR
 
                                   POSBILGILERI.Clear();
@@ -389,6 +396,11 @@ namespace KASIYERYENI
                                   int magazaid = frm.MAGAZACEKID;
 
                                   int PESSATID = F_ODEME2(0, magazaid);
+                                  if (PESSATID == 0)
+                                  {
+                                      MessageBox.Show("Bu Fiş Numarasına bağlı Fatura bulunmaktadır.");
+                                      return;
+                                  }
 
                                   C_FUNCTION.F_RUNSQL("DELETE FROM KASAHAREKET WHERE Fatura_ID = '" + PESSATID + "'", "conn");
                                   // The card rows are found through the account movement's id, so
@@ -403,7 +415,7 @@ namespace KASIYERYENI
 
                                       F_KASAHAREKET(DTP_DATE.Value, sayac, TXT_CARICODE.Text, TXT_UNVAN.Text, C_EXTENSIONMETHOD.ToInt32(customerIdLabel.Text), "", C_FUNCTION.F_GETVALUE("SELECT Fis_No FROM FATURAKART WHERE Fatura_ID = '" + PESSATID + "'", "conn") + " Nolu Peşin Satış İşlemidir.", "Nakit Tahsilat Fişi", C_VARIABLE.NAKITKASAID, C_VARIABLE.NAKITKASAKOD, C_VARIABLE.NAKITKASAAD, 0, C_EXTENSIONMETHOD.ToDecimal(frm.NAKITODEME), C_EXTENSIONMETHOD.ToInt32(CMBX_DEALER.SelectedValue.ToString()), PESSATID, 0);
 
-                                      C_FUNCTION.F_RUNSQL("UPDATE IP_KNTF1 SET IP = '" + C_FUNCTION.F_INCREMENT(sayac, C_FUNCTION.Mode.Numeric).ToString() + "'", "conn");
+                                      C_FUNCTION.F_RUNSQL("UPDATE IP_KNTF1 SET IP = '" + sayac + "'", "conn");
                                   }//KASA HAREKETLERİNE GİRİLİYOR
                                   POSBILGILERI.Clear();
                                   for (int i = 0; i < 9; i++)
@@ -471,11 +483,11 @@ namespace KASIYERYENI
                               for (int i = 0; i < GRID_PRODUCT.RowCount - 1; i++)
                               {
                                   GRID_PRODUCT.Rows[i].Cells["ISKRATE"].Value = Result.ToString("F");
-                                  // Each line's discount amount is the line TOTAL less KDVHesapla
-                                  // of TOTAL and KDV, times the rate. This reads ISKRATE back from
+                                  // Each line's discount amount is the line TOTAL times the rate,
+                                  // so the net comes to the entered amount. This reads ISKRATE back from
                                   // the cell written just above, so the two statements must stay
                                   // in this order.
-                                  GRID_PRODUCT.Rows[i].Cells["ISKTUTAR"].Value = ((C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[i].Cells["TOTAL"].Value.ToString()) - C_EXTENSIONMETHOD.KDVHesapla(C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[i].Cells["TOTAL"].Value.ToString()), C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[i].Cells["KDV"].Value.ToString()))) * (C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[i].Cells["ISKRATE"].Value.ToString()) / 100)).ToString("F");
+                                  GRID_PRODUCT.Rows[i].Cells["ISKTUTAR"].Value = (C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[i].Cells["TOTAL"].Value.ToString()) * (C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[i].Cells["ISKRATE"].Value.ToString()) / 100)).ToString("F");
 
                               }
 
@@ -502,7 +514,7 @@ namespace KASIYERYENI
                               for (int i = 0; i < GRID_PRODUCT.RowCount - 1; i++) 
                               {
                                   GRID_PRODUCT.Rows[i].Cells["ISKRATE"].Value =Result.ToString("F");
-                                  GRID_PRODUCT.Rows[i].Cells["ISKTUTAR"].Value =((C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[i].Cells["TOTAL"].Value.ToString()) - C_EXTENSIONMETHOD.KDVHesapla(C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[i].Cells["TOTAL"].Value.ToString()), C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[i].Cells["KDV"].Value.ToString()))) * (C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[i].Cells["ISKRATE"].Value.ToString()) / 100)).ToString("F");    
+                                  GRID_PRODUCT.Rows[i].Cells["ISKTUTAR"].Value =(C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[i].Cells["TOTAL"].Value.ToString()) * (C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[i].Cells["ISKRATE"].Value.ToString()) / 100)).ToString("F");    
                               }
 
                               F_TOTALPRICE();

@@ -376,8 +376,8 @@ namespace KASIYERYENI
                         cmdUrunHareket.Parameters.AddWithValue("@TevkifKDV",            0);
                         cmdUrunHareket.Parameters.AddWithValue("@ToplamKDV",        (GRID_PRODUCT.Rows[i].Cells["TOTAL"].Value.ToString().ToDecimal() - (GRID_PRODUCT.Rows[i].Cells["TOTAL"].Value.ToString().ToDecimal() * GRID_PRODUCT.Rows[i].Cells["ISKRATE"].Value.ToString().ToDecimal()) / 100).KDVHesapla(GRID_PRODUCT.Rows[i].Cells["KDV"].Value.ToString().ToDecimal()));
                         cmdUrunHareket.Parameters.AddWithValue("@Carpan",           1);
-                        cmdUrunHareket.Parameters.AddWithValue("@Giris",            GRID_PRODUCT.Rows[i].Cells["AMOUNT"].Value.ToString().ToDecimal());
-                        cmdUrunHareket.Parameters.AddWithValue("@Cikis",            0);
+                        cmdUrunHareket.Parameters.AddWithValue("@Giris",            0);
+                        cmdUrunHareket.Parameters.AddWithValue("@Cikis",            GRID_PRODUCT.Rows[i].Cells["AMOUNT"].Value.ToString().ToDecimal());
                         cmdUrunHareket.Parameters.AddWithValue("@EGiris",           0);
                         cmdUrunHareket.Parameters.AddWithValue("@ECikis",           0);
                         cmdUrunHareket.Parameters.AddWithValue("@Maliyet",          0);

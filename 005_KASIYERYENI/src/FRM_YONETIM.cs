@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using STOKSAYIM;
 
 namespace KASIYERYENI
 {
@@ -303,8 +304,23 @@ namespace KASIYERYENI
                     }
                 case "STOK SAYIM FİŞİ":
                     {
+                        // 006's count screen reads sys.ini [SQL-SAYIM] and its own session
+                        // values; the cashier gives it the same file, its own connection when
+                        // that section is missing, and the signed-in user's values.
+                        STOKSAYIM.INI.INIDosyaYol = INI.INIDosyaYol;
+                        if (STOKSAYIM.INI.iOKU("SQL-SAYIM", "SQL_Sunucu") == "")
+                        {
+                            foreach (string KEY in new[] { "SQL_Sunucu", "SQL_Kullanici", "SQL_Sifre", "SQL_Veritabani", "SQL_Veritabani2" })
+                                STOKSAYIM.INI.iYAZ("SQL-SAYIM", KEY, INI.iOKU("SQL-KASIYER", KEY));
+                        }
+                        STOKSAYIM.C_VARIABLE.FIRM = C_VARIABLE.FIRM;
+                        STOKSAYIM.C_VARIABLE.USERID = C_VARIABLE.USERID;
+                        STOKSAYIM.C_VARIABLE.SATICIID = C_VARIABLE.SATICIID;
+                        STOKSAYIM.C_VARIABLE.AMBARNO = C_VARIABLE.AMBARNOID;
+                        STOKSAYIM.C_VARIABLE.ISYERIID = C_VARIABLE.ISYERIID;
                         using (FRM_SAYIM FRMS = new FRM_SAYIM())
                         {
+                            FRMS.SAYIM = "";
                             DialogResult RESULT = FRMS.ShowDialog();
                             if (RESULT == DialogResult.OK)
                             {
