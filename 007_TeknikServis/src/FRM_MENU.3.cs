@@ -9,10 +9,6 @@ namespace Teknik_Servis
 {
     public partial class FRM_MENU : Form
     {
-        private System.Windows.Forms.RibbonButton RBTN_SERFISLERI;
-        private System.Windows.Forms.Panel PNL_GIZLE;
-        private System.Windows.Forms.Panel PNL_SERVISFISLERI;
-
         private void BTN_ICSERVIS_Click(object sender, EventArgs e)
         {
             SqlConnection con = new SqlConnection(VT_CONNECT.F_CONNECTIONSTRING);

@@ -297,7 +297,7 @@ namespace Teknik_Servis
         {
             if (e.RowIndex != -1 && e.ColumnIndex != -1)
             {
-                if (GRID_GIDENLER.Rows[e.RowIndex].Cells["GELISTARIH"].Value.ToString() == "01.01.1990 00:00:00")
+                if (Convert.ToDateTime(GRID_GIDENLER.Rows[e.RowIndex].Cells["GELISTARIH"].Value) == Convert.ToDateTime("01.01.1990"))
                 {
                     using (FRM_GIDENDETAY frm = new FRM_GIDENDETAY())
                     {

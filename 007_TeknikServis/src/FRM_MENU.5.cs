@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Microsoft.Reporting.WinForms;
 using Teknik_Servis.Class;
 
 namespace Teknik_Servis

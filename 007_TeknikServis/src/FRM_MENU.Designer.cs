@@ -1,3 +1,5 @@
+using System.Windows.Forms;
+
 namespace Teknik_Servis
 {
     partial class FRM_MENU

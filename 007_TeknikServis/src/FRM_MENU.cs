@@ -20,7 +20,6 @@ namespace Teknik_Servis
         private string[] DIZIDISSERVIS = { "", "", "", "", "" };
         private int ISLEMDURUM = 0;
 
-        private System.ComponentModel.IContainer components = null;
         protected Ribbon CMS_GECMIS;
         private RibbonTab ribbonTab1;
         private RibbonPanel ribbonPanel1;

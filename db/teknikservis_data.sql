@@ -1,0 +1,8 @@
+-- ==== 007 TeknikServis ====
+-- The statuses the code names by id (1 new, 8 sent to outside service, 17 delivered), one
+-- technician to log in with (password 1234) and the slip / document number counters.
+INSERT INTO DURUMLAR (DURUMID, DURUM, DURUMKODU, DURUMSAYISI) VALUES (1, 'YENİ KAYIT', 1, 0);
+INSERT INTO DURUMLAR (DURUMID, DURUM, DURUMKODU, DURUMSAYISI) VALUES (8, 'DIŞ SERVİSE GÖNDERİLDİ', 8, 0);
+INSERT INTO DURUMLAR (DURUMID, DURUM, DURUMKODU, DURUMSAYISI) VALUES (17, 'TESLİM EDİLDİ', 17, 0);
+INSERT INTO TEKNISYEN (TEKNISYENAD, SIFRE) VALUES ('TEKNİSYEN', '1234');
+INSERT INTO IDFISNO (FISNO, BELGENO) VALUES ('0000000000', '0000000000');
