@@ -41,12 +41,11 @@ namespace AdisyonYeni
                     decimal Y5 = Convert.ToDecimal(ISK) * 100 / Convert.ToDecimal(LBL_TOPMASATUTARI.Text) / 100;
 
                     // Runs the same update once per payment-grid row, marking every line of this
-                    // receipt number with a paid quantity of 1.
+                    // receipt number as paid in full.
                     for (int i = 0; i < GRID_SIPARISODEME.RowCount; i++)
                     {
-                        using (var command = new SqlCommand("UPDATE KANTINSATISHAREKET SET Od_Miktar = @OdMiktar WHERE Fis_No = @FisNo", connection))
+                        using (var command = new SqlCommand("UPDATE KANTINSATISHAREKET SET Od_Miktar = Miktar WHERE Fis_No = @FisNo", connection))
                         {
-                            command.Parameters.AddWithValue("@OdMiktar", 1);
                             command.Parameters.AddWithValue("@FisNo", BTN_FISNO.Text);
                             command.ExecuteNonQuery();
                         }
@@ -56,9 +55,8 @@ namespace AdisyonYeni
                     // discount.
                     decimal genISK = Convert.ToDecimal(LBL_TOPMASATUTARI.Text) - F_KDVTOPLAM();
                     decimal araToplamStok = genISK;
-                    // This STOKKART query has no WHERE clause, so it reads the VAT rate from
-                    // whichever row SQL Server returns first.
-                    decimal toplamKdvStok = (genISK - genISK * Y5) * Convert.ToDecimal(C_FUNCTION.F_DEGERAL("SELECT (CASE WHEN SatKDV IS NULL THEN '0' WHEN SatKDV IS NOT NULL THEN SatKDV END) AS SatKDV FROM STOKKART  ", "conn")) / 100;
+                    // The table's VAT (each product at its own rate) after the discount.
+                    decimal toplamKdvStok = F_KDVTOPLAM() - F_KDVTOPLAM() * Y5;
                     decimal netTutarStok = toplamKdvStok + araToplamStok;
                     decimal kdvToplamStok = toplamKdvStok;
                     decimal aTutarStok = netTutarStok;
@@ -891,7 +889,7 @@ namespace AdisyonYeni
                         if (Convert.ToInt32(gun) < 10) { gun = "0" + gun; }
                         string ay = date.Month.ToString();
                         if (Convert.ToInt32(ay) < 10) { ay = "0" + ay; }
-                        string ayAdi = F_AY();
+                        string ayAdi = F_AY(date);
                         int HaftaINdex = C_EXTENSIONMETHOD.WeeksInYear(date);
 
                         using (var command = new SqlCommand("SP_POSHAREKET", connection))
@@ -929,10 +927,11 @@ namespace AdisyonYeni
                             }
                             command.Parameters.AddWithValue("@Tutar", Convert.ToDecimal(ds.Rows[z]["Tutar"].ToString()));
                             command.Parameters.AddWithValue("@KesintiOrani", Convert.ToDecimal(ds.Rows[z]["Kesinti_Orani"].ToString()));
-                            // The fee is Tutar / 100, and the amount to be settled is the
-                            // remainder. Example: 250 gives a fee of 2.50 and 247.50 to settle.
-                            command.Parameters.AddWithValue("@KesintiTutar", Convert.ToDecimal(ds.Rows[z]["Tutar"].ToString()) / Convert.ToDecimal(100));
-                            command.Parameters.AddWithValue("@HesabaGececekTutar", Convert.ToDecimal(ds.Rows[z]["Tutar"].ToString()) - Convert.ToDecimal(ds.Rows[z]["Tutar"].ToString()) / Convert.ToDecimal(100));
+                            // The fee is Tutar times the agreement's rate / 100, and the amount to be
+                            // settled is the remainder. Example: 250 at 2 % gives a fee of 5.00 and
+                            // 245.00 to settle.
+                            command.Parameters.AddWithValue("@KesintiTutar", Convert.ToDecimal(ds.Rows[z]["Tutar"].ToString()) * Convert.ToDecimal(ds.Rows[z]["Kesinti_Orani"].ToString()) / Convert.ToDecimal(100));
+                            command.Parameters.AddWithValue("@HesabaGececekTutar", Convert.ToDecimal(ds.Rows[z]["Tutar"].ToString()) - Convert.ToDecimal(ds.Rows[z]["Tutar"].ToString()) * Convert.ToDecimal(ds.Rows[z]["Kesinti_Orani"].ToString()) / Convert.ToDecimal(100));
                             command.Parameters.AddWithValue("@Aciklama", C_FUNCTION.F_DEGERAL("Select Fis_No from FATURAKART where Fatura_ID = '" + faturaID + "'", "conn") + " Nolu Peşin Satış Faturası İle Tahsil Edilmiştir.");
                             command.Parameters.AddWithValue("@Saat", C_EXTENSIONMETHOD.Tarih(DateTime.Now));
                             command.Parameters.AddWithValue("@Gun", C_EXTENSIONMETHOD.GUN(DateTime.Today.Day.ToString()));

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using KASIYERYENI;
 using System.Data.SqlClient;
 using System.IO;
 using System.Security.Cryptography;

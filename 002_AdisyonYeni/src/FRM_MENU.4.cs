@@ -176,12 +176,10 @@ namespace AdisyonYeni
                         int durum = 0;
                         for (int i = 0; i < dtAyar.Rows.Count; i++)
                         {
-                            // The match reads the URUN cell but stores the URUNADI cell. When
-                            // those two columns hold different text for the same item, no match is
-                            // found and a separate line is added. For example, two rows of item 5
-                            // with the same note, quantities 1 and 2, give one line of 3 only when
-                            // URUN equals the stored name.
-                            if (dtAyar.Rows[i]["ÜRÜN"].ToString() == GRID_SIPARIS.Rows[j].Cells["URUN"].Value.ToString()
+                            // Rows of the same item, name and note are merged. For example, two
+                            // rows of item 5 with the same note, quantities 1 and 2, give one line
+                            // of 3.
+                            if (dtAyar.Rows[i]["ÜRÜN"].ToString() == GRID_SIPARIS.Rows[j].Cells["URUNADI"].Value.ToString()
                                 && GRID_SIPARIS.Rows[j].Cells["URUNID"].Value.ToString() == dtAyar.Rows[i]["ÜRÜNID"].ToString()
                                 && dtAyar.Rows[i]["ACIKLAMA"].ToString() == GRID_SIPARIS.Rows[j].Cells["EKOZELLIK"].Value.ToString())
                             {

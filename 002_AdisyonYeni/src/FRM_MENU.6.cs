@@ -33,12 +33,11 @@ namespace AdisyonYeni
 
                             if (RES == DialogResult.OK)
                             {
-                                if (FRMNUM.MIKTAR.ToString() != "" || FRMNUM.MIKTAR == 0)
+                                if (FRMNUM.MIKTAR != 0 && FRMNUM.MIKTAR != MASA)
                                 {
                                     if (FRMNUM.MIKTAR <= 210)
                                     {
-                                        // Any value 210 or lower is accepted here, including 0. An
-                                        // open sale on the entered table number decides which
+                                        // An open sale on the entered table number decides which
                                         // merge path runs below: 0 means the target is empty.
                                         int VIRTUALTABLE = C_EXTENSIONMETHOD.ToInt32(C_FUNCTION.F_DEGERAL("Select Masa_ID from KANTINSATISKART where Masa_Kapandi = 'False' and Masa_ID = '" + Convert.ToInt32(FRMNUM.MIKTAR) + "'", "conn"));
 
@@ -240,7 +239,7 @@ namespace AdisyonYeni
                         }
                         else
                         {
-                            decimal TOPLAM = (C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARIS.Rows[i].Cells["FIYAT"].Value.ToString()) * C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARIS.Rows[i].Cells["MIK"].Value.ToString()));
+                            decimal TOPLAM = (C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARIS.Rows[i].Cells["FIYAT"].Value.ToString()) * C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARIS.Rows[i].Cells["KALANMIK"].Value.ToString()));
                             if (GRID_SIPARIS.Rows[i].Cells["ODENMEDURUMU"].Value.ToString() == "0")
                             {
                                 // The discount is applied to the net price, and then VAT is added

@@ -387,8 +387,8 @@ namespace AdisyonYeni
                         {
                             // Rows with the same product ID and name are merged by adding their
                             // quantities. The match compares the stored URUNADI value against the
-                            // grid's URUN column. The first price found is kept.
-                            if ((dtAdisyon.Rows[j]["URUNID"].ToString().ToInt32() == GRID_SIPARIS.Rows[i].Cells["URUNID"].Value.ToString().ToInt32()) && dtAdisyon.Rows[j]["URUN"].ToString() == GRID_SIPARIS.Rows[i].Cells["URUN"].Value.ToString())
+                            // grid's URUNADI column. The first price found is kept.
+                            if ((dtAdisyon.Rows[j]["URUNID"].ToString().ToInt32() == GRID_SIPARIS.Rows[i].Cells["URUNID"].Value.ToString().ToInt32()) && dtAdisyon.Rows[j]["URUN"].ToString() == GRID_SIPARIS.Rows[i].Cells["URUNADI"].Value.ToString())
                             {
                                 dtAdisyon.Rows[j]["MIKTAR"] = (GRID_SIPARIS.Rows[i].Cells["MIKTAR"].Value.ToString().ToDecimal() + dtAdisyon.Rows[j]["MIKTAR"].ToString().ToDecimal()).ToString();
                                 control = 1;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Windows.Forms;
+using KASIYERYENI;
 using System.Data.SqlClient;
 
 namespace AdisyonYeni
@@ -53,10 +54,10 @@ namespace AdisyonYeni
             this.KATEGORI = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.GRID_MENU = new System.Windows.Forms.DataGridView();
-            this.ICERIK1 = new AdisyonYeni.TextAndImageColumn();
-            this.ICERIK2 = new AdisyonYeni.TextAndImageColumn();
-            this.ICERIK3 = new AdisyonYeni.TextAndImageColumn();
-            this.ICERIK4 = new AdisyonYeni.TextAndImageColumn();
+            this.ICERIK1 = new TextAndImageColumn();
+            this.ICERIK2 = new TextAndImageColumn();
+            this.ICERIK3 = new TextAndImageColumn();
+            this.ICERIK4 = new TextAndImageColumn();
             this.PNL_MASABILGISI = new System.Windows.Forms.Panel();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.TXT_BARKOD = new System.Windows.Forms.TextBox();
@@ -95,10 +96,10 @@ namespace AdisyonYeni
             this.BTN_DOWN = new System.Windows.Forms.Button();
             this.BTN_FISNO = new System.Windows.Forms.Button();
             this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.textAndImageColumn1 = new AdisyonYeni.TextAndImageColumn();
-            this.textAndImageColumn2 = new AdisyonYeni.TextAndImageColumn();
-            this.textAndImageColumn3 = new AdisyonYeni.TextAndImageColumn();
-            this.textAndImageColumn4 = new AdisyonYeni.TextAndImageColumn();
+            this.textAndImageColumn1 = new TextAndImageColumn();
+            this.textAndImageColumn2 = new TextAndImageColumn();
+            this.textAndImageColumn3 = new TextAndImageColumn();
+            this.textAndImageColumn4 = new TextAndImageColumn();
             this.TBL_ODEME = new System.Windows.Forms.TableLayoutPanel();
             this.TBL_ODEMEKISMI = new System.Windows.Forms.TableLayoutPanel();
             this.PNL_MASABILGI = new System.Windows.Forms.Panel();

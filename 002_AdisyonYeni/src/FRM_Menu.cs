@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using KASIYERYENI;
 using System.Data.SqlClient;
 using System.Data;
 using System.Threading;
@@ -243,14 +244,14 @@ namespace AdisyonYeni
         }
 
         /// <summary>
-        /// Uses the local machine date through DateTime.Today, so the month named follows the
-        /// till's clock and time zone.
+        /// Names the month of tarih, or of the local machine date through DateTime.Today when none
+        /// is given, so the month named follows the till's clock and time zone.
         /// </summary>
-        private string F_AY()
+        private string F_AY(DateTime? tarih = null)
         {
             // Month is 1 to 12 and ToString gives it with no leading zero, so the cases match "1"
             // and not "01". For example, a date in March gives "3", which returns "MART".
-            string SonuC = DateTime.Today.Month.ToString();
+            string SonuC = (tarih ?? DateTime.Today).Month.ToString();
             // Every month value is covered, so the numeric string is never returned as it stands.
             // The names are upper case Turkish, including dotted İ, for printing.
             switch (SonuC)

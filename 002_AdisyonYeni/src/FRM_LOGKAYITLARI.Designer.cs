@@ -1,0 +1,116 @@
+namespace AdisyonYeni
+{
+    partial class FRM_LOGKAYITLARI
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.LBL_BASLANGIC = new System.Windows.Forms.Label();
+            this.DTP_BASLANGIC = new System.Windows.Forms.DateTimePicker();
+            this.LBL_BITIS = new System.Windows.Forms.Label();
+            this.DTP_BITIS = new System.Windows.Forms.DateTimePicker();
+            this.BTN_LISTELE = new System.Windows.Forms.Button();
+            this.GRID_LOG = new System.Windows.Forms.DataGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.GRID_LOG)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // LBL_BASLANGIC
+            // 
+            this.LBL_BASLANGIC.AutoSize = true;
+            this.LBL_BASLANGIC.Location = new System.Drawing.Point(12, 17);
+            this.LBL_BASLANGIC.Name = "LBL_BASLANGIC";
+            this.LBL_BASLANGIC.TabIndex = 0;
+            this.LBL_BASLANGIC.Text = "Başlangıç";
+            // 
+            // DTP_BASLANGIC
+            // 
+            this.DTP_BASLANGIC.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.DTP_BASLANGIC.Location = new System.Drawing.Point(100, 12);
+            this.DTP_BASLANGIC.Name = "DTP_BASLANGIC";
+            this.DTP_BASLANGIC.Size = new System.Drawing.Size(130, 26);
+            this.DTP_BASLANGIC.TabIndex = 1;
+            // 
+            // LBL_BITIS
+            // 
+            this.LBL_BITIS.AutoSize = true;
+            this.LBL_BITIS.Location = new System.Drawing.Point(245, 17);
+            this.LBL_BITIS.Name = "LBL_BITIS";
+            this.LBL_BITIS.TabIndex = 2;
+            this.LBL_BITIS.Text = "Bitiş";
+            // 
+            // DTP_BITIS
+            // 
+            this.DTP_BITIS.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.DTP_BITIS.Location = new System.Drawing.Point(300, 12);
+            this.DTP_BITIS.Name = "DTP_BITIS";
+            this.DTP_BITIS.Size = new System.Drawing.Size(130, 26);
+            this.DTP_BITIS.TabIndex = 3;
+            // 
+            // BTN_LISTELE
+            // 
+            this.BTN_LISTELE.Location = new System.Drawing.Point(440, 8);
+            this.BTN_LISTELE.Name = "BTN_LISTELE";
+            this.BTN_LISTELE.Size = new System.Drawing.Size(110, 34);
+            this.BTN_LISTELE.TabIndex = 4;
+            this.BTN_LISTELE.Text = "LİSTELE";
+            this.BTN_LISTELE.UseVisualStyleBackColor = true;
+            this.BTN_LISTELE.Click += new System.EventHandler(this.BTN_LISTELE_Click);
+            // 
+            // GRID_LOG
+            // 
+            this.GRID_LOG.AllowUserToAddRows = false;
+            this.GRID_LOG.AllowUserToDeleteRows = false;
+            this.GRID_LOG.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.GRID_LOG.BackgroundColor = System.Drawing.Color.White;
+            this.GRID_LOG.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.GRID_LOG.MultiSelect = false;
+            this.GRID_LOG.ReadOnly = true;
+            this.GRID_LOG.RowHeadersVisible = false;
+            this.GRID_LOG.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.GRID_LOG.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.GRID_LOG.Location = new System.Drawing.Point(12, 50);
+            this.GRID_LOG.Name = "GRID_LOG";
+            this.GRID_LOG.Size = new System.Drawing.Size(876, 498);
+            this.GRID_LOG.TabIndex = 5;
+            // 
+            // FRM_LOGKAYITLARI
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 18F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(900, 560);
+            this.Controls.Add(this.LBL_BASLANGIC);
+            this.Controls.Add(this.DTP_BASLANGIC);
+            this.Controls.Add(this.LBL_BITIS);
+            this.Controls.Add(this.DTP_BITIS);
+            this.Controls.Add(this.BTN_LISTELE);
+            this.Controls.Add(this.GRID_LOG);
+            this.Font = new System.Drawing.Font("Calibri", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "FRM_LOGKAYITLARI";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "LOG KAYITLARI";
+            this.Load += new System.EventHandler(this.FRM_LOGKAYITLARI_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.GRID_LOG)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.Label LBL_BASLANGIC;
+        private System.Windows.Forms.DateTimePicker DTP_BASLANGIC;
+        private System.Windows.Forms.Label LBL_BITIS;
+        private System.Windows.Forms.DateTimePicker DTP_BITIS;
+        private System.Windows.Forms.Button BTN_LISTELE;
+        private System.Windows.Forms.DataGridView GRID_LOG;
+    }
+}
