@@ -21,9 +21,12 @@ cat > /etc/fonts/conf.d/99-printer-stand-in.conf <<'XML'
 XML
 pgrep -x cupsd >/dev/null || { service cups start >/dev/null 2>&1 || cupsd; }
 for i in $(seq 1 20); do lpstat -r >/dev/null 2>&1 && break; sleep 0.5; done
-# The names the first data and the receipt templates use, and any given on the command line.
+# The names printers are given in the data: 002's KANTINPRINT rows (bill, kitchen, bar), 005's
+# receipt template (DESIGN/FIS_YAZICI.XML: KASIYER), 007's service desk; and any on the command line.
 for name in ADISYON MUTFAK BAR KASIYER SERVIS "$@"; do
   lpstat -p "$name" >/dev/null 2>&1 || \
     lpadmin -p "$name" -E -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null
 done
+# 007 prints to the default printer.
+lpadmin -d SERVIS
 lpstat -p | sed 's/ is idle.*//'
