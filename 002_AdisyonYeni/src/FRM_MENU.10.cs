@@ -92,7 +92,12 @@ namespace AdisyonYeni
             using (SqlConnection CONN = new SqlConnection(C_DATABASE.DB_CONNECT(true)))
             {
                 if (CONN.State == ConnectionState.Closed) { CONN.Open(); }
-                int SATISID = C_EXTENSIONMETHOD.ToInt32(C_FUNCTION.F_DEGERAL("select Satis_ID from KANTINSATISKART where Masa_ID = '" + MASA + "' and Masa_Kapandi = 'False'", "conn"));
+                int SATISID;
+                using (SqlCommand CMD = new SqlCommand("select Satis_ID from KANTINSATISKART where Masa_ID = @masa and Masa_Kapandi = 'False'", CONN))
+                {
+                    CMD.Parameters.AddWithValue("@masa", MASA);
+                    SATISID = Convert.ToInt32(CMD.ExecuteScalar());
+                }
                 using (SqlCommand CMD = new SqlCommand("INSERT INTO KANTINPARCAODE (Satis_ID, Tutar, KasaKod, Kredi_Karti, Saat, Anlasma_ID, Kesinti_Orani, Opsiyon_Gun, Hesap_ID) VALUES (@satisID, @tutar, @kasaKod, @krediKarti, @saat, @anlasmaID, @kesintiOrani, @opsiyonGun, @hesapID)", CONN))
                 {
                     CMD.Parameters.AddWithValue("@satisID", SATISID);
@@ -141,7 +146,14 @@ namespace AdisyonYeni
         {
             if (CMBX_UYECARIUNVAN.SelectedIndex != -1 && CMBX_UYECARIUNVAN.SelectedValue != null && BTN_ODEMETEXT.Text == "İNDİRİMLİ TUTARI GİRİNİZ")
             {
-                TXT_ISKONTO.Text = "%" + C_FUNCTION.F_DEGERAL("Select LTRIM(RTRIM(ISK)) from CARIKART where Cari_ID = '" + C_EXTENSIONMETHOD.ToInt32(CMBX_UYECARIUNVAN.SelectedValue.ToString()) + "'", "conn");
+                using (SqlConnection CONN = new SqlConnection(C_DATABASE.DB_CONNECT(true)))
+                using (SqlCommand CMD = new SqlCommand("Select LTRIM(RTRIM(ISK)) from CARIKART where Cari_ID = @cariID", CONN))
+                {
+                    CONN.Open();
+                    CMD.Parameters.AddWithValue("@cariID", C_EXTENSIONMETHOD.ToInt32(CMBX_UYECARIUNVAN.SelectedValue.ToString()));
+                    object ISK = CMD.ExecuteScalar();
+                    TXT_ISKONTO.Text = "%" + (ISK == null ? "0" : ISK.ToString().Trim());
+                }
             }
         }
     }

@@ -100,7 +100,13 @@ namespace AdisyonYeni
                     }
                     string fiyat = Convert.ToString(R.Cells["FIYAT"].Value).Trim();
                     if (fiyat == "") continue;
-                    string sql = C_EXTENSIONMETHOD.ToInt32(C_FUNCTION.F_DEGERAL("SELECT COUNT(Stok_ID) FROM STOKFIYAT WHERE Stok_ID = '" + stokId + "'", "conn")) == 0
+                    int fiyatVar;
+                    using (SqlCommand SQL = new SqlCommand("SELECT COUNT(Stok_ID) FROM STOKFIYAT WHERE Stok_ID = @stokID", CONN))
+                    {
+                        SQL.Parameters.AddWithValue("@stokID", stokId);
+                        fiyatVar = Convert.ToInt32(SQL.ExecuteScalar());
+                    }
+                    string sql = fiyatVar == 0
                         ? "INSERT INTO STOKFIYAT (Stok_ID, Fiyat_Sira_No, Ana_Birim_Fiyat) VALUES (@stokID, 1, @fiyat)"
                         : "UPDATE STOKFIYAT SET Ana_Birim_Fiyat = @fiyat WHERE Stok_ID = @stokID";
                     using (SqlCommand SQL = new SqlCommand(sql, CONN))

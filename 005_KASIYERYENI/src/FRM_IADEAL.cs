@@ -56,7 +56,11 @@ namespace KASIYERYENI
                 "@Gun", GUN, "@AyIndex", AYINDEX, "@Ay", AY, "@Hafta", TARIH.WeeksInYear(), "@BagTur", 2, "@FaturaID", 0, "@KullaniciID", C_VARIABLE.USERID, "@SaticiID", SATICIID,
                 "@Ozel", 0, "@DovizID", 1, "@Kur", 0, "@IsyeriID", C_VARIABLE.ISYERIID, "@TPIskTutar", 0, "@KDVsizNetTutar", TUTAR - KDVTUTAR, "@KDVliNetTutar", TUTAR, "@TpIsk", 0);
 
-            C_FUNCTION.F_RUNSQL("UPDATE IP_SATSTKFIS SET IP = '" + FISNO + "'", "conn");
+            using (SqlCommand cmd = new SqlCommand("UPDATE IP_SATSTKFIS SET IP = @IP", conn))
+            {
+                cmd.Parameters.AddWithValue("@IP", FISNO);
+                cmd.ExecuteNonQuery();
+            }
         }
 
         /// <summary>
@@ -75,7 +79,11 @@ namespace KASIYERYENI
                 "@IsyeriID", C_VARIABLE.ISYERIID, "@YRKULLANICI", C_VARIABLE.USERID, "@YRTARIH", TARIHS, "@YRSAAT", SAAT, "@DEGKULLANICI", C_VARIABLE.USERID, "@DEGTARIH", TARIHS,
                 "@DEGSAAT", SAAT, "@OfflineDurum", 0, "@OfflineID", 0, "@MASHIZHARID", 0, "@KASIYER", "K");
 
-            C_FUNCTION.F_RUNSQL("UPDATE IP_KNTF1 SET IP = '" + FISNO + "'", "conn");
+            using (SqlCommand cmd = new SqlCommand("UPDATE IP_KNTF1 SET IP = @IP", conn))
+            {
+                cmd.Parameters.AddWithValue("@IP", FISNO);
+                cmd.ExecuteNonQuery();
+            }
         }
 
         private void FRM_IADEAL_Load(object sender, EventArgs e)
