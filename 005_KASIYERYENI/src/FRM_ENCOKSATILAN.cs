@@ -1,56 +1,15 @@
-using System;
-using System.Data;
-using System.Data.SqlClient;
-using System.Windows.Forms;
-
 namespace KASIYERYENI
 {
-    public partial class FRM_ENCOKSATILAN : Form
+    /// <summary>
+    /// Products sold in the period, the largest quantity first.
+    /// </summary>
+    public class FRM_ENCOKSATILAN : FRM_URUNSATISRAPORU
     {
-        private string USERSID = "";
-
         public FRM_ENCOKSATILAN()
         {
-            InitializeComponent();
-        }
-
-        private void FRM_ENCOKSATILAN_Load(object sender, EventArgs e)
-        {
-            DTP_BASLANGIC.Value = DTP_BITIS.Value = DateTime.Today;
-            F_LISTELE();
-        }
-
-        private void BTN_PERSONEL_Click(object sender, EventArgs e)
-        {
-            USERSID = FRM_SATISLISTESI.F_KASIYERSEC(USERSID, LBL_PERSONEL);
-        }
-
-        private void BTN_LISTELE_Click(object sender, EventArgs e)
-        {
-            F_LISTELE();
-        }
-
-        /// <summary>
-        /// Products sold in the period, the largest quantity first.
-        /// </summary>
-        private void F_LISTELE()
-        {
-            using (SqlConnection conn = new SqlConnection(C_DATABASE.DB_CONNECT(true)))
-            {
-                using (SqlCommand cmd = new SqlCommand())
-                {
-                    cmd.Connection = conn;
-                    cmd.Parameters.AddWithValue("@BASTARIH", DTP_BASLANGIC.Value.Date);
-                    cmd.Parameters.AddWithValue("@BITTARIH", DTP_BITIS.Value.Date.AddDays(1));
-                    cmd.CommandText = "SELECT A.Stok_Kod AS STOKKOD, A.Stok_Ad AS STOKAD, SUM(A.Miktar) AS MIKTAR, SUM(A.Tutar) AS TUTAR, SUM(A.ISK_Tutar) AS INDIRIM FROM FATURAHAREKET A INNER JOIN FATURAKART B ON A.Fatura_ID = B.Fatura_ID WHERE B.Belge_No = 'KASIYER' AND B.Islem_Tipi = 'Peşin Satış Faturası' AND A.Satir_Tipi = 'Mal' AND B.Tarih >= @BASTARIH AND B.Tarih < @BITTARIH" + FRM_SATISLISTESI.F_KASIYERFILTRE(cmd, USERSID, "B.Kullanici_ID") + " GROUP BY A.Stok_Kod, A.Stok_Ad ORDER BY SUM(A.Miktar) DESC";
-                    using (SqlDataAdapter adap = new SqlDataAdapter(cmd))
-                    {
-                        DataTable dtable = new DataTable();
-                        adap.Fill(dtable);
-                        GRID_URUN.DataSource = dtable;
-                    }
-                }
-            }
+            SIRALAMA = "SUM(A.Miktar) DESC";
+            this.Name = "FRM_ENCOKSATILAN";
+            this.Text = "EN ÇOK SATILAN ÜRÜNLER";
         }
     }
 }

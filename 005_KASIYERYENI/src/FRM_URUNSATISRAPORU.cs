@@ -9,6 +9,9 @@ namespace KASIYERYENI
     {
         private string USERSID = "";
 
+        /// <summary>The order of the list: by name here; by quantity in the best and least sold lists.</summary>
+        protected string SIRALAMA = "A.Stok_Ad";
+
         public FRM_URUNSATISRAPORU()
         {
             InitializeComponent();
@@ -31,7 +34,7 @@ namespace KASIYERYENI
         }
 
         /// <summary>
-        /// Quantity and amount sold per product in the period.
+        /// Quantity and amount sold per product in the period, in the order SIRALAMA gives.
         /// </summary>
         private void F_LISTELE()
         {
@@ -42,7 +45,7 @@ namespace KASIYERYENI
                     cmd.Connection = conn;
                     cmd.Parameters.AddWithValue("@BASTARIH", DTP_BASLANGIC.Value.Date);
                     cmd.Parameters.AddWithValue("@BITTARIH", DTP_BITIS.Value.Date.AddDays(1));
-                    cmd.CommandText = "SELECT A.Stok_Kod AS STOKKOD, A.Stok_Ad AS STOKAD, SUM(A.Miktar) AS MIKTAR, SUM(A.Tutar) AS TUTAR, SUM(A.ISK_Tutar) AS INDIRIM FROM FATURAHAREKET A INNER JOIN FATURAKART B ON A.Fatura_ID = B.Fatura_ID WHERE B.Belge_No = 'KASIYER' AND B.Islem_Tipi = 'Peşin Satış Faturası' AND A.Satir_Tipi = 'Mal' AND B.Tarih >= @BASTARIH AND B.Tarih < @BITTARIH" + FRM_SATISLISTESI.F_KASIYERFILTRE(cmd, USERSID, "B.Kullanici_ID") + " GROUP BY A.Stok_Kod, A.Stok_Ad ORDER BY A.Stok_Ad";
+                    cmd.CommandText = "SELECT A.Stok_Kod AS STOKKOD, A.Stok_Ad AS STOKAD, SUM(A.Miktar) AS MIKTAR, SUM(A.Tutar) AS TUTAR, SUM(A.ISK_Tutar) AS INDIRIM FROM FATURAHAREKET A INNER JOIN FATURAKART B ON A.Fatura_ID = B.Fatura_ID WHERE B.Belge_No = 'KASIYER' AND B.Islem_Tipi = 'Peşin Satış Faturası' AND A.Satir_Tipi = 'Mal' AND B.Tarih >= @BASTARIH AND B.Tarih < @BITTARIH" + FRM_SATISLISTESI.F_KASIYERFILTRE(cmd, USERSID, "B.Kullanici_ID") + " GROUP BY A.Stok_Kod, A.Stok_Ad ORDER BY " + SIRALAMA;
                     using (SqlDataAdapter adap = new SqlDataAdapter(cmd))
                     {
                         DataTable dtable = new DataTable();
