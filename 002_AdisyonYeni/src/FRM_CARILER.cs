@@ -71,7 +71,7 @@ namespace AdisyonYeni
 
         private void BTN_VERESIYEKAYDET_Click(object sender, EventArgs e)
         {
-            // The button's DialogResult is OK, so the form closes with OK on every path here.
+            // Once a row is chosen the form closes with OK; without one it stays open.
             if (GRID_CARILER.CurrentRow != null && GRID_CARILER.Rows[GRID_CARILER.CurrentRow.Index].Cells["ID"].Value != null)
             {
                 DialogResult dialogResult = MessageBox.Show(GRID_CARILER.Rows[GRID_CARILER.CurrentRow.Index].Cells["UNVAN"].Value.ToString() + "  Carisine Veresiye Yazılacaktır. Onaylıyor musunuz?", "Onaylama", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
@@ -86,6 +86,7 @@ namespace AdisyonYeni
                     // Since the form still returns OK, a CariID of 0 marks a declined choice.
                     CariID = 0;
                 }
+                DialogResult = DialogResult.OK;
             }
             else
             {
@@ -167,7 +168,6 @@ namespace AdisyonYeni
             // BTN_VERESIYEKAYDET
             // 
             this.BTN_VERESIYEKAYDET.BackColor = Color.LightBlue;
-            this.BTN_VERESIYEKAYDET.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.BTN_VERESIYEKAYDET.Dock = DockStyle.Right;
             this.BTN_VERESIYEKAYDET.ForeColor = Color.Black;
             this.BTN_VERESIYEKAYDET.Location = new Point(443, 0);

@@ -40,11 +40,11 @@ namespace AdisyonYeni
             if (TXT_SILMENEDENI.Text != "")
             {
                 SILINMENEDENI = TXT_SILMENEDENI.Text;
+                DialogResult = DialogResult.OK;
             }
             else
             {
                 MessageBox.Show("Lütfen Faturanın Silinme Nedenini Giriniz.");
-                // This overrides the button's OK result, so the dialog stays open for input.
                 DialogResult = DialogResult.None;
             }
         }
@@ -100,7 +100,6 @@ namespace AdisyonYeni
             // 
             // BTN_KAYDET
             // 
-            this.BTN_KAYDET.DialogResult = DialogResult.OK;
             this.BTN_KAYDET.Font = new Font("Calibri", 12F, FontStyle.Bold);
             this.BTN_KAYDET.Location = new Point(269, 104);
             this.BTN_KAYDET.Name = "BTN_KAYDET";

@@ -72,7 +72,6 @@ namespace AdisyonYeni
             // 
             this.BTN_ONAYLA.BackgroundImage = global::AdisyonYeni.Properties.Resources.ndebiri;
             this.BTN_ONAYLA.BackgroundImageLayout = ImageLayout.Stretch;
-            this.BTN_ONAYLA.DialogResult = DialogResult.OK;
             this.BTN_ONAYLA.FlatAppearance.BorderSize = 0;
             this.BTN_ONAYLA.FlatStyle = FlatStyle.Flat;
             this.BTN_ONAYLA.Font = new Font("Segoe UI", 15.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(162)));

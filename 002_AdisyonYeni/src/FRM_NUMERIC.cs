@@ -47,12 +47,11 @@ namespace AdisyonYeni
                     if (BTN_MIKTAR.Text != "")
                     {
                         MIKTAR = Convert.ToDecimal(BTN_MIKTAR.Text);
+                        DialogResult = DialogResult.OK;
                     }
                     else
                     {
                         MessageBox.Show("Miktar Alanı Boş bırakılamaz.");
-                        // The button's OK result would close the dialog; resetting it to None
-                        // keeps it open.
                         DialogResult = DialogResult.None;
                     }
                 }
@@ -64,6 +63,7 @@ namespace AdisyonYeni
                         // Table numbers drop any comma, so "1,5" becomes 15.
                         MIKTAR = Convert.ToDecimal(BTN_MIKTAR.Text.Replace(",", ""));
                     }
+                    DialogResult = DialogResult.OK;
                 }
             }
             else

@@ -213,7 +213,6 @@ namespace KASIYERYENI
             this.BTN_LOGIN.BackColor = System.Drawing.Color.AliceBlue;
             this.BTN_LOGIN.BackgroundImage = global::KASIYERYENI.Properties.Resources.ndebiri;
             this.BTN_LOGIN.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.BTN_LOGIN.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.BTN_LOGIN.FlatAppearance.BorderSize = 0;
             this.BTN_LOGIN.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.BTN_LOGIN.Font = new System.Drawing.Font("Calibri", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));

@@ -88,6 +88,7 @@ namespace KASIYERYENI
                         }
                     }
                 }
+                this.DialogResult = DialogResult.OK;
             }
             else
             {

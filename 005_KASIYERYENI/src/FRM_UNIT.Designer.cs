@@ -60,7 +60,6 @@ namespace KASIYERYENI
             // 
             // BTN_SAVE
             // 
-            this.BTN_SAVE.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.BTN_SAVE.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.BTN_SAVE.Location = new System.Drawing.Point(83, 191);
             this.BTN_SAVE.Name = "BTN_SAVE";

@@ -74,11 +74,11 @@ namespace KASIYERYENI
 
         private void BTN_SAVE_Click(object sender, EventArgs e)
         {
-            // BTN_SAVE carries DialogResult.OK from the designer. Resetting it to None keeps the
-            // dialog open when no row is current.
+            // The dialog stays open when no row is current.
             if (GRID_UNIT.CurrentRow != null && GRID_UNIT.CurrentRow.Index != -1)
             {
                 BIRIM = GRID_UNIT.Rows[GRID_UNIT.CurrentRow.Index].Cells["UNIT"].Value.ToString();
+                DialogResult = DialogResult.OK;
             }
             else DialogResult = DialogResult.None;
         }

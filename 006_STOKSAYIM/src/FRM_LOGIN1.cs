@@ -61,6 +61,7 @@ namespace STOKSAYIM
                             oku.Close();
                         }
                     }
+                    this.DialogResult = DialogResult.OK;
                 }
                 else
                 {
@@ -185,7 +186,6 @@ namespace STOKSAYIM
             // BTN_LOGIN
             // 
             BTN_LOGIN.BackColor = Color.DarkGreen;
-            BTN_LOGIN.DialogResult = DialogResult.OK;
             BTN_LOGIN.Dock = DockStyle.Fill;
             BTN_LOGIN.Font = new Font("Garamond", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(162)));
             BTN_LOGIN.ForeColor = Color.White;

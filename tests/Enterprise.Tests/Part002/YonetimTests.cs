@@ -215,14 +215,15 @@ namespace Enterprise.Tests.Part002
         }
 
         [Fact]
-        public void Gunluk_adisyon_deletes_a_slip_with_the_reason_asked_by_FRM_FATURASIL()
+        public void Gunluk_adisyon_deletes_a_slip_with_the_reason_FRM_FATURASIL_asks_until_given()
         {
             var menu = Adisyon.OpenMenu();
             Adisyon.TakeOrder(menu, 7, "111", "333");
             menu.Close();
             menu.Dispose();
             Siparis("0000000002", 8, "10.03.2025", 1, (1, "ÇAY", 1, 5));
-            string durum = null;
+            string durum = null, refusal = null;
+            bool closedOnRefusal = true;
             Menu<FRM_GUNLUKADISYON>("MS_GUNLUKADISYON", f =>
             {
                 Assert.Equal("7|30", Grid(C<DataGridView>(f, "GRID_ADISYONLAR"), "MASA", "TUTAR"));
@@ -230,12 +231,19 @@ namespace Enterprise.Tests.Part002
                 Click(f, "BTN_SIL", Ui.When<FRM_FATURASIL>(s =>
                 {
                     durum = C<Label>(s, "LBL_DURUM").Text;
+                    bool closing = false;
+                    s.FormClosing += (o, e) => closing = true;
+                    Click(s, "BTN_KAYDET");
+                    refusal = string.Join("", Ui.Messages);
+                    closedOnRefusal = closing;
                     C<TextBox>(s, "TXT_SILMENEDENI").Text = "Yanlış masa";
                     Click(s, "BTN_KAYDET");
                 }));
                 Assert.Equal(0, C<DataGridView>(f, "GRID_ADISYONLAR").RowCount);
             });
             Assert.Equal("FATURANIN SİLİNME NEDENİ", durum);
+            Assert.Equal("Lütfen Faturanın Silinme Nedenini Giriniz.", refusal);
+            Assert.False(closedOnRefusal);
             Assert.Equal("1|True", Rows("SELECT Iptal, Masa_Kapandi FROM KANTINSATISKART WHERE Masa_ID = 7"));
             Assert.Equal("0", Rows("SELECT COUNT(*) FROM KANTINSATISHAREKET WHERE Masa_ID = 7 AND Iptal IS NULL"));
             Assert.Equal("Adisyon Silme|Yanlış masa", Rows("SELECT Durum, Aciklama FROM KANTINLOG WHERE Durum <> 'Eklendi'"));

@@ -75,34 +75,28 @@ namespace Enterprise.Tests.Part006
         }
 
         [Fact]
-        public void ProgramStart_LogsIn_OpensTheCount_AndLeaves()
+        public void ProgramStart_RefusesAWrongPassword_ThenLogsIn_OpensTheCount_AndLeaves()
         {
             C_VARIABLE.USERID = 0; C_VARIABLE.AMBARNO = 0; C_VARIABLE.ISYERIID = 0;
             var main = typeof(FRM_SAYIM).Assembly.GetType("STOKSAYIM.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
-            bool countShown = false;
+            bool countShown = false, closedOnRefusal = true;
             Ui.Run(() => main.Invoke(null, null),
-                Ui.When<FRM_LOGIN1>(f => LogIn(f, "1234")),
+                Ui.When<FRM_LOGIN1>(f => f.BeginInvoke((Action)(() =>
+                {
+                    bool closing = false;
+                    f.FormClosing += (s, e) => closing = true;
+                    LogIn(f, "9999");
+                    closedOnRefusal = closing;
+                    LogIn(f, "1234");
+                }))),
                 Ui.When<FRM_SAYIMADI>(a => Ui.Field<Button>(a, "BTN_CIKIS").PerformClick()),
                 Ui.When<FRM_SAYIM>(f => { countShown = true; Ui.Field<Button>(f, "BTN_CIKIS").PerformClick(); }));
+            Assert.Contains("Parola Hatalı", Ui.Messages);
+            Assert.False(closedOnRefusal);
             Assert.True(countShown);
             Assert.Equal(1, C_VARIABLE.USERID);
             Assert.Equal(1, C_VARIABLE.AMBARNO);
             Assert.Equal(1, C_VARIABLE.ISYERIID);
-        }
-
-        [Fact]
-        public void WrongPassword_ShowsParolaHatali_AndStaysOnTheLogin()
-        {
-            C_VARIABLE.USERID = 0;
-            using (var login = new FRM_LOGIN1())
-            {
-                login.Show();
-                Ui.Run(() => LogIn(login, "9999"));
-                Assert.Equal(DialogResult.None, login.DialogResult);
-                Assert.True(login.Visible);
-            }
-            Assert.Contains("Parola Hatalı", Ui.Messages);
-            Assert.Equal(0, C_VARIABLE.USERID);
         }
 
         [Fact]
