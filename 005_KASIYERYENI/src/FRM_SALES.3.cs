@@ -443,6 +443,7 @@ namespace KASIYERYENI
 
                     // Columns 2 and 3 open the stock picker to add a product, which needs
                     // permission 5. Column 5 opens the unit change, which needs permission 7.
+                    // Any other column is edited in its cell unless it is read-only.
                     if (e.ColumnIndex == 2 || e.ColumnIndex == 3)
                     {
                         if (C_VARIABLE.SATEKRISYETKILERI.Substring(5, 1) == "1")
@@ -533,6 +534,7 @@ namespace KASIYERYENI
                                 }
                         }
                     }
+                    else GRID_PRODUCT.BeginEdit(true);
                 }
             }
         }

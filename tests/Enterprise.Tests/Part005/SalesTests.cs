@@ -132,6 +132,26 @@ namespace Enterprise.Tests.Part005
         }
 
         [Fact]
+        public void Double_click_edits_a_quantity_cell_and_the_barcode_box_takes_the_next_scan()
+        {
+            Scan("2*" + ELMA);
+            Scan(ARMUT);
+            Grid.CurrentCell = Grid.Rows[0].Cells["AMOUNT"];
+            Ui.Call(Form, "GRID_PRODUCT_CellClick", Grid, new DataGridViewCellEventArgs(4, 0));
+            Ui.Call(Form, "GRID_PRODUCT_CellDoubleClick", Grid, new DataGridViewCellEventArgs(4, 0));
+            Assert.True(Grid.IsCurrentCellInEditMode);
+            Grid.EditingControl.Text = "5";
+            Ui.Run(() => Ui.Call(Grid, "ProcessDialogKey", Keys.Enter));
+            Application.DoEvents();
+
+            Assert.Equal("59,00", Cell(0, "TOTAL"));
+            Assert.Equal("64,40", C<TextBox>("TXT_NETTUTAR").Text);
+            Assert.True(C<TextBox>("TXT_BARCODE").Focused);
+            Scan(ARMUT);
+            Assert.Equal("ARMUT", Cell(2, "NAME"));
+        }
+
+        [Fact]
         public void Delete_takes_off_one_unit_then_the_line()
         {
             Scan("2*" + ELMA);
