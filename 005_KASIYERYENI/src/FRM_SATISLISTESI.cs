@@ -96,8 +96,8 @@ namespace KASIYERYENI
         }
 
         /// <summary>
-        /// Opens the selected sale in the sales screen in edit mode; the sales screen returns OK
-        /// once the edited sale is saved, and the list is then read again.
+        /// Opens the selected sale in the sales screen in edit mode; the list is then read again,
+        /// since the sales screen closes with Cancel in edit mode even after a save.
         /// </summary>
         private void F_DEGISTIR()
         {
@@ -106,7 +106,8 @@ namespace KASIYERYENI
             {
                 FRMS.DEGISTIR = 1;
                 FRMS.ISLEMID = C_EXTENSIONMETHOD.ToInt32(GRID_SATIS.CurrentRow.Cells["ID"].Value.ToString());
-                if (FRMS.ShowDialog() == DialogResult.OK) F_LISTELE();
+                FRMS.ShowDialog();
+                F_LISTELE();
             }
         }
     }

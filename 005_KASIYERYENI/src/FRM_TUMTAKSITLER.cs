@@ -33,7 +33,7 @@ namespace KASIYERYENI
             {
                 using (SqlCommand cmd = new SqlCommand("SELECT B.Fis_No AS FISNO, T.TARIH, T.ACIKLAMA AS TAKSIT, T.VADE, T.BORC AS TUTAR FROM KASTAKSITLISATIS T LEFT JOIN FATURAKART B ON T.FATURAID = B.Fatura_ID WHERE T.CARIID = @CARIID AND T.FATURAID <> 0 ORDER BY T.VADE, T.ID", conn))
                 {
-                    cmd.Parameters.AddWithValue("@CARIID", C_EXTENSIONMETHOD.ToInt32(Convert.ToString(CMBX_CARI.SelectedValue)));
+                    cmd.Parameters.AddWithValue("@CARIID", CMBX_CARI.SelectedValue ?? 0);
                     using (SqlDataAdapter adap = new SqlDataAdapter(cmd))
                     {
                         DataTable dtable = new DataTable();

@@ -180,11 +180,11 @@ namespace Enterprise.Tests.Part005
         }
 
         [Fact]
-        public void Satis_listesi_opens_a_sale_in_the_sales_screen_for_editing()
+        public void Satis_listesi_opens_a_sale_in_the_sales_screen_for_editing_and_lists_it_again()
         {
             Sell(ARMUT);
             Sell("2*" + ELMA);
-            string opened = null;
+            string opened = null, listed = null;
             Open<FRM_SATISLISTESI>("Satış Listesi", f =>
             {
                 var grid = C<DataGridView>(f, "GRID_SATIS");
@@ -192,11 +192,15 @@ namespace Enterprise.Tests.Part005
                 Click(f, "BTN_DEGISTIR", Ui.When<FRM_SALES>(s =>
                 {
                     opened = s.DEGISTIR + "|" + s.ISLEMID + "|" + Grid(s, "GRID_PRODUCT", "NAME").Split(';')[0];
-                    s.Close();
+                    C<TextBox>(s, "TXT_BARCODE").Text = ARMUT;
+                    Ui.Run(() => Ui.Call(s, "TXT_BARCODE_KeyDown", s, new KeyEventArgs(Keys.Enter)));
+                    Click(s, "BTN_NAKITODEME");
                 }));
+                listed = Grid(f, "GRID_SATIS", "TUTAR");
             });
 
             Assert.Equal("1|2|ELMA", opened);
+            Assert.Equal("5.4;29", listed);
         }
 
         [Fact]
@@ -353,8 +357,11 @@ namespace Enterprise.Tests.Part005
         [Fact]
         public void Cari_bazli_tum_taksitler_lists_every_row_of_the_customer()
         {
-            SellOnInstalments();
             string report = null;
+            Open<FRM_TUMTAKSITLER>("Cari Bazlı Tüm Taksitler", f => { Click(f, "BTN_LISTELE"); report = Grid(f, "GRID_TAKSIT", "FISNO"); });
+            Assert.Equal("", report);
+
+            SellOnInstalments();
             Open<FRM_TUMTAKSITLER>("Cari Bazlı Tüm Taksitler", f => report = Grid(f, "GRID_TAKSIT", "FISNO", "TAKSIT", "TUTAR"));
 
             Assert.Equal("0000000001|Peşinat|3.6;0000000001|1. Taksit|10;0000000001|2. Taksit|10", report);
