@@ -1235,13 +1235,15 @@ CREATE TABLE KASCARCODE (
 GO
 
 -- A customer's account: the invoices charge it (BTutar), the cash and card collections credit it
--- (ATutar), a cash payment to the customer charges it.
+-- (ATutar), a cash payment to the customer charges it, the goods the customer returns credit it.
 CREATE VIEW CARIHAREKETLER AS
 SELECT Cari_ID, ATutar, BTutar FROM CARIHAREKET
 UNION ALL
 SELECT Cari_ID, 0 AS ATutar, Net_Tutar AS BTutar FROM FATURAKART
 UNION ALL
-SELECT Cari_ID, BTutar AS ATutar, ATutar AS BTutar FROM KASAHAREKET;
+SELECT Cari_ID, BTutar AS ATutar, ATutar AS BTutar FROM KASAHAREKET
+UNION ALL
+SELECT Cari_ID, ATutar, BTutar FROM STOKHAREKETKART WHERE Islem_Tipi = 'Satış İade İrsaliyesi';
 GO
 
 CREATE PROCEDURE SP_KASSTOKHAREKETKART

@@ -146,7 +146,7 @@ INSERT INTO HEDIYECEKI (Cek_No, Tutar) VALUES ('HC7', 5);");
         }
 
         [Fact]
-        public void Return_takes_a_sold_line_back_into_stock_and_pays_it_out()
+        public void Return_takes_a_sold_line_back_into_stock_and_pays_it_out_leaving_the_balance()
         {
             Scan("2*" + ELMA);
             Click("BTN_NAKITODEME");
@@ -159,6 +159,8 @@ INSERT INTO HEDIYECEKI (Cek_No, Tutar) VALUES ('HC7', 5);");
 
             Assert.Equal("Satış İade İrsaliyesi|1", Row("SELECT Islem_Tipi, Stok_ID FROM STOKHAREKET WHERE Giris = 1 AND Cikis = 0"));
             Assert.Equal("Nakit Ödeme Fişi|11,80|0,00", Row("SELECT Islem_Tipi, ATutar, BTutar FROM KASAHAREKET WHERE ATutar > 0"));
+            Ui.Call(Form, "F_CUSTOMERDETAIL");
+            Assert.Equal("0,00", C<Label>(Form, "LBL_CARIBAKIYE").Text);
         }
 
         [Fact]
