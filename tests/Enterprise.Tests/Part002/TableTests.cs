@@ -20,6 +20,34 @@ namespace Enterprise.Tests.Part002
         }
 
         [Fact]
+        public void OccupiedTables_LookUnlikeFreeOnes_AndEveryCaptionStandsOutFromItsButton()
+        {
+            using (var db = StartDb())
+            using (var m = OpenMenu())
+            {
+                TakeOrder(m, 3, "111");
+                var lv = F<ListView>(m, "LV_MASALAR");
+                var images = lv.LargeImageList.Images;
+                Assert.Equal(0, lv.Items[0].ImageIndex);
+                Assert.Equal("Key", lv.Items[2].ImageKey);
+                Assert.NotEqual(((System.Drawing.Bitmap)images[0]).GetPixel(24, 24), ((System.Drawing.Bitmap)images["Key"]).GetPixel(24, 24));
+
+                // A caption is read on the button's picture, or on the button where the picture is clear.
+                var buttons = new System.Collections.Generic.List<Button>();
+                void Walk(Control c) { foreach (Control x in c.Controls) { if (x is Button b && b.Text != "" && b.BackgroundImage != null) buttons.Add(b); Walk(x); } }
+                Walk(m);
+                Assert.NotEmpty(buttons);
+                foreach (var b in buttons)
+                {
+                    var bmp = (System.Drawing.Bitmap)b.BackgroundImage;
+                    var back = bmp.GetPixel(bmp.Width / 2, bmp.Height / 2);
+                    if (back.A == 0) back = b.BackColor;
+                    Assert.True(Math.Abs(back.GetBrightness() - b.ForeColor.GetBrightness()) > 0.25f, b.Name + " " + b.Text);
+                }
+            }
+        }
+
+        [Fact]
         public void DeleteItem_CancelsTheSavedLine_AndLowersTheTotal()
         {
             using (var db = StartDb())
