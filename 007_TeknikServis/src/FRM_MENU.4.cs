@@ -36,12 +36,12 @@ namespace Teknik_Servis
                                 TXT_FISNO.Text = item["FISNO"].ToString();
                                 TXT_BELGENO.Text = item["BELGENO"].ToString();
                                 DTP_FISTARIH.Value = Convert.ToDateTime(item[2].ToString());
-                                CMBX_MUSTERIAD.SelectedValue = item["MUSTERIID"].ToString();
+                                CMBX_MUSTERIAD.SelectedValue = Convert.ToInt32(item["MUSTERIID"].ToString());
                                 TXT_SIKAYET.Text = item["MUSTERISIKAYET"].ToString();
                                 TXT_MUSTERINOTU.Text = item["MUSTERINOTU"].ToString();
-                                CMBX_DURUM.SelectedValue = item["ISLEMDURUMID"].ToString();
+                                CMBX_DURUM.SelectedValue = Convert.ToInt32(item["ISLEMDURUMID"].ToString());
                                 ISLEMDURUM = Convert.ToInt32(item["ISLEMDURUMID"].ToString());
-                                CMBX_TEKNISYEN.SelectedValue = item["TEKNISYENID"].ToString();
+                                CMBX_TEKNISYEN.SelectedValue = Convert.ToInt32(item["TEKNISYENID"].ToString());
                                 if (Convert.ToInt32(item["SERVISID"].ToString()) == 1)
                                 {
                                     GRBX_ICSERVIS.Visible = true;

@@ -416,9 +416,8 @@ namespace Teknik_Servis
             CMBX_DURUM.SelectedValue = 1;
             CMBX_TEKNISYEN.SelectedValue = DEGISKENLER.KULID;
 
-            // The in-house service radio button's caption becomes "KAYDET" while the new-ticket
-            // screen is open.
-            RBTN_ICSERVIS.Text = "KAYDET";
+            // The save buttons say "KAYDET" again, so a slip opened before is not updated instead.
+            BTN_DIS.Text = BTN_ICSERVIS.Text = "KAYDET";
         }
         private void BTN_MUSTERIARA_Click(object sender, EventArgs e)
         {

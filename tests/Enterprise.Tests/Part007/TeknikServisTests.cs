@@ -400,6 +400,46 @@ namespace Enterprise.Tests.Part007
         }
 
         [Fact]
+        public void EditSlip_OpensWithItsCustomerStatusAndTechnician_AndTheUpdateKeepsThem()
+        {
+            Slip("0000000001", "B001", 1);
+            using (var m = Menu())
+            {
+                Ribbon(m, "RBTN_SERFISLERI");
+                Cell(m, "GRID_SERVISFISLERI", "GRID_SERVISFISLERI_CellDoubleClick");
+                Assert.Equal(new object[] { 1, 1, 1 }, new[] { "CMBX_MUSTERIAD", "CMBX_DURUM", "CMBX_TEKNISYEN" }.Select(c => F<ComboBox>(m, c).SelectedValue));
+                F<TextBoxEx>(m, "TXT_HIZTUTAR").Text = "99";
+                Ui.Run(() => Click(m, "BTN_ICSERVIS"));
+                Assert.Contains("Serviş Fişi Başarıyla Güncellendi.", Ui.Messages);
+                Ribbon(m, "RBTN_SERFISLERI");
+                Assert.Equal(1, Grid(m, "GRID_SERVISFISLERI").RowCount);
+            }
+            var row = sql.Query(DB, "SELECT MUSTERIID, ISLEMDURUMID, TEKNISYENID, UCRET FROM SERVISFISI").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { 1, 1, 1, 99m }, row.ItemArray);
+        }
+
+        [Fact]
+        public void NewSlip_AfterAnOpenedSlipIsLeftThroughTheRibbon_IsSavedAsANewRow()
+        {
+            Slip("0000000001", "B001", 1);
+            sql.Execute(DB, "UPDATE IDFISNO SET FISNO = '0000000001'");
+            using (var m = Menu())
+            {
+                Ribbon(m, "RBTN_SERFISLERI");
+                Cell(m, "GRID_SERVISFISLERI", "GRID_SERVISFISLERI_CellDoubleClick");
+                Ribbon(m, "RBTN_YENISERVIS");
+                Assert.Equal("KAYDET", F<Button>(m, "BTN_ICSERVIS").Text);
+                F<ComboBox>(m, "CMBX_MUSTERIAD").SelectedValue = 1;
+                F<ComboBox>(m, "CMBX_CIHAZTURU").Text = "DİZÜSTÜ BİLGİSAYAR";
+                F<TextBox>(m, "TXT_CSERINO").Text = "SN-9";
+                F<TextBoxEx>(m, "TXT_SIKAYET").Text = "EKRAN GELMİYOR";
+                Ui.Run(() => Click(m, "BTN_ICSERVIS"), Ui.When<FRM_YAZDIR>(f => Click(f, "BTN_CIKIS")), Ui.When<FRM_YAZDIR>(f => Click(f, "BTN_CIKIS")));
+                Assert.Contains("Yeni Serviş Fişi Başarıyla Kaydedildi.", Ui.Messages);
+            }
+            Assert.Equal(2, Convert.ToInt32(Value("SELECT COUNT(*) FROM SERVISFISI")));
+        }
+
+        [Fact]
         public void LeaveTheSlip_HidesItAndPutsTheButtonsBackToSave()
         {
             Slip("0000000001", "B001", 1);
