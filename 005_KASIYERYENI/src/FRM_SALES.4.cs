@@ -198,7 +198,7 @@ namespace KASIYERYENI
                         FOCUSKONTROL = 0;
                         // The cell's editor keeps Enter from GRID_PRODUCT_KeyDown under Mono, so the
                         // focus goes back to the barcode box once the edit is done.
-                        BeginInvoke((Action)(() => TXT_BARCODE.Focus()));
+                        BeginInvoke((Action)(() => { if (!GRID_PRODUCT.IsCurrentCellInEditMode) TXT_BARCODE.Focus(); }));
                     }
                 }
             }

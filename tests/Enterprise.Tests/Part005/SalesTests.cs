@@ -136,9 +136,14 @@ namespace Enterprise.Tests.Part005
         {
             Scan("2*" + ELMA);
             Scan(ARMUT);
+            // A double-click under Mono: a click, a second click that opens and closes the cell's
+            // editor, then the double-click.
             Grid.CurrentCell = Grid.Rows[0].Cells["AMOUNT"];
             Ui.Call(Form, "GRID_PRODUCT_CellClick", Grid, new DataGridViewCellEventArgs(4, 0));
+            Grid.BeginEdit(false);
+            Grid.EndEdit();
             Ui.Call(Form, "GRID_PRODUCT_CellDoubleClick", Grid, new DataGridViewCellEventArgs(4, 0));
+            Application.DoEvents();
             Assert.True(Grid.IsCurrentCellInEditMode);
             Grid.EditingControl.Text = "5";
             Ui.Run(() => Ui.Call(Grid, "ProcessDialogKey", Keys.Enter));
