@@ -76,6 +76,7 @@ namespace AdisyonYeni
                             C_VARIABLE.KULID = C_EXTENSIONMETHOD.ToInt32(CMBX_KULLANICIAD.SelectedValue.ToString());
                             ADISYON.Default.KULID = C_VARIABLE.KULID;
                             ADISYON.Default.Save();
+                            this.DialogResult = DialogResult.OK;
                         }
                         else { LBL_HATA.Visible = true; this.DialogResult = DialogResult.None; }
                     }
@@ -206,7 +207,6 @@ namespace AdisyonYeni
             // 
             this.BTN_GIRIS.BackgroundImage = global::AdisyonYeni.Properties.Resources.ndebiri;
             this.BTN_GIRIS.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.BTN_GIRIS.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.BTN_GIRIS.Enabled = false;
             this.BTN_GIRIS.FlatAppearance.BorderSize = 0;
             this.BTN_GIRIS.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
