@@ -11,7 +11,7 @@ namespace AdisyonPDAYeni
     {
         public static void F_RUNSQL(string SqlQuery, string con)
         {
-            using (SqlConnection conn = new SqlConnection(C_DATABASE.DB_CONNECT(true)))
+            using (SqlConnection conn = new SqlConnection(con == "conn2" ? C_DATABASE.DB_CONNECT2(true) : C_DATABASE.DB_CONNECT(true)))
             {
                 if (conn.State == ConnectionState.Closed)
                 {
@@ -292,7 +292,7 @@ namespace AdisyonPDAYeni
         public static string F_SIFRECOZ(string cozVeri)
         {
             byte[] cozKod = Convert.FromBase64String(cozVeri);
-            string cozYaz = System.Text.Encoding.ASCII.GetString(cozKod);
+            string cozYaz = System.Text.Encoding.UTF8.GetString(cozKod);
             return cozYaz;
         }
     }
