@@ -448,7 +448,7 @@ namespace AdisyonYeni
         /// </summary>            
         public static string F_SIFRELE(string veri)
         {
-            byte[] sifrelenecekYazi = System.Text.ASCIIEncoding.ASCII.GetBytes(veri);
+            byte[] sifrelenecekYazi = System.Text.Encoding.UTF8.GetBytes(veri);
             string sifrelenmisVeri = Convert.ToBase64String(sifrelenecekYazi);
             return sifrelenmisVeri;
         }
@@ -459,7 +459,7 @@ namespace AdisyonYeni
         public static string F_SIFRECOZ(string cozVeri)
         {
             byte[] sifrelenmisVeriyiCoz = System.Convert.FromBase64String(cozVeri);
-            string sifrelenmisVeri = System.Text.ASCIIEncoding.ASCII.GetString(sifrelenmisVeriyiCoz);
+            string sifrelenmisVeri = System.Text.Encoding.UTF8.GetString(sifrelenmisVeriyiCoz);
             return sifrelenmisVeri;
         }
 
@@ -600,7 +600,7 @@ namespace AdisyonYeni
         /// </summary>            
         public static void F_RUNSQL(string SqlQuery, string con)
         {
-            using (SqlConnection conn = new SqlConnection(C_DATABASE.DB_CONNECT(true)))
+            using (SqlConnection conn = new SqlConnection(con == "conn2" ? C_DATABASE.DB_CONNECT2(true) : C_DATABASE.DB_CONNECT(true)))
             {
                 if (conn.State == ConnectionState.Closed)
                 {
