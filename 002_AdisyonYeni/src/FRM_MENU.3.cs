@@ -252,10 +252,10 @@ namespace AdisyonYeni
                     // Amount due = total - part payments - discount. When the part-payment form of
                     // the query gives "0", the total minus discount is shown instead. For example,
                     // 200 - 50 - 20 = 130.
-                    if (C_FUNCTION.F_DEGERAL("select Tutar - B.ODENEN - ISK_Tutar from KANTINSATISKART A INNER JOIN ((select SUM(Tutar) AS ODENEN, Satis_ID from KANTINPARCAODE GROUP BY Satis_ID)) B ON A.Satis_ID = B.Satis_ID where Masa_ID = '" + MASA + "' and Masa_Kapandi = 'False' ", "conn") != "0")
-                        BTN_SIPARISTUTAR.Text = Convert.ToDecimal(C_FUNCTION.F_DEGERAL("select Tutar - B.ODENEN - ISK_Tutar from KANTINSATISKART A INNER JOIN ((select SUM(Tutar) AS ODENEN, Satis_ID from KANTINPARCAODE GROUP BY Satis_ID)) B ON A.Satis_ID = B.Satis_ID where Masa_ID = '" + MASA + "' and Masa_Kapandi = 'False' ", "conn")).ToString("F");
+                    if (C_FUNCTION.F_DEGERAL("select Tutar - ISNULL(B.ODENEN, 0) - ISNULL(ISK_Tutar, 0) from KANTINSATISKART A LEFT JOIN ((select SUM(Tutar) AS ODENEN, Satis_ID from KANTINPARCAODE GROUP BY Satis_ID)) B ON A.Satis_ID = B.Satis_ID where Masa_ID = '" + MASA + "' and Masa_Kapandi = 'False' ", "conn") != "0")
+                        BTN_SIPARISTUTAR.Text = Convert.ToDecimal(C_FUNCTION.F_DEGERAL("select Tutar - ISNULL(B.ODENEN, 0) - ISNULL(ISK_Tutar, 0) from KANTINSATISKART A LEFT JOIN ((select SUM(Tutar) AS ODENEN, Satis_ID from KANTINPARCAODE GROUP BY Satis_ID)) B ON A.Satis_ID = B.Satis_ID where Masa_ID = '" + MASA + "' and Masa_Kapandi = 'False' ", "conn")).ToString("F");
                     else
-                        BTN_SIPARISTUTAR.Text = Convert.ToDecimal(C_FUNCTION.F_DEGERAL("select Tutar - ISK_Tutar from KANTINSATISKART where Masa_ID = '" + MASA + "' and Masa_Kapandi = 'False' ", "conn")).ToString("F");
+                        BTN_SIPARISTUTAR.Text = Convert.ToDecimal(C_FUNCTION.F_DEGERAL("select Tutar - ISNULL(ISK_Tutar, 0) from KANTINSATISKART where Masa_ID = '" + MASA + "' and Masa_Kapandi = 'False' ", "conn")).ToString("F");
                 }
             }
         }
