@@ -238,6 +238,7 @@ namespace AdisyonYeni
                         style.Font = new Font(GRID_SIPARISODEME.RowTemplate.DefaultCellStyle.Font, FontStyle.Bold);
                         GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].DefaultCellStyle = style;
 
+                        decimal eskiMiktar = C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["MIKTAR2"].Value.ToString());
                         // When VirgulKontrol of MIK returns 0, the step is one unit. Otherwise
                         // MIKTAR2 jumps straight to the full MIK.
                         if (C_EXTENSIONMETHOD.VirgulKontrol(GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["MIK"].Value.ToString()) == 0)
@@ -247,9 +248,9 @@ namespace AdisyonYeni
 
                         // Shows the chosen amount next to the name, for example "Çay  (2)".
                         GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["STOKAD"].Value = GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["URUN2"].Value.ToString() + "  (" + GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["MIKTAR2"].Value.ToString() + ")";
-                        // The running total always grows by one BIRIMFIYAT per click, whichever
-                        // step was taken above.
-                        TXT_GENELTOPLAM.Text = (C_EXTENSIONMETHOD.ToDecimal(TXT_GENELTOPLAM.Text) + C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["BIRIMFIYAT"].Value.ToString())).ToString("F");
+                        // The running total grows by BIRIMFIYAT times the quantity added by the
+                        // step taken above.
+                        TXT_GENELTOPLAM.Text = (C_EXTENSIONMETHOD.ToDecimal(TXT_GENELTOPLAM.Text) + C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["BIRIMFIYAT"].Value.ToString()) * (C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["MIKTAR2"].Value.ToString()) - eskiMiktar)).ToString("F");
                     }
                 }
                 catch { }
@@ -293,13 +294,14 @@ namespace AdisyonYeni
                     style.Font = new Font(GRID_SIPARISODEME.RowTemplate.DefaultCellStyle.Font, FontStyle.Bold);
                     GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].DefaultCellStyle = style;
 
+                    decimal eskiMiktar = C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["MIKTAR2"].Value.ToString());
                     if (C_EXTENSIONMETHOD.VirgulKontrol(GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["MIK"].Value.ToString()) == 0)
                         GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["MIKTAR2"].Value = C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["MIKTAR2"].Value.ToString()) + 1;
                     else
                         GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["MIKTAR2"].Value = C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["MIK"].Value.ToString());
 
                     GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["STOKAD"].Value = GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["URUN2"].Value.ToString() + "  (" + GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["MIKTAR2"].Value.ToString() + ")";
-                    TXT_GENELTOPLAM.Text = (C_EXTENSIONMETHOD.ToDecimal(TXT_GENELTOPLAM.Text) + C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["BIRIMFIYAT"].Value.ToString())).ToString("F");
+                    TXT_GENELTOPLAM.Text = (C_EXTENSIONMETHOD.ToDecimal(TXT_GENELTOPLAM.Text) + C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["BIRIMFIYAT"].Value.ToString()) * (C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["MIKTAR2"].Value.ToString()) - eskiMiktar)).ToString("F");
                 }
             }
             catch { }
@@ -317,6 +319,7 @@ namespace AdisyonYeni
                     style.Font = new Font(GRID_SIPARISODEME.RowTemplate.DefaultCellStyle.Font, FontStyle.Bold);
                     GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].DefaultCellStyle = style;
 
+                    decimal eskiMiktar = C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["MIKTAR2"].Value.ToString());
                     // Mirrors the plus step. When VirgulKontrol returns 0 it removes one unit;
                     // otherwise it drops straight to 0.
                     if (C_EXTENSIONMETHOD.VirgulKontrol(GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["MIK"].Value.ToString()) == 0)
@@ -335,9 +338,9 @@ namespace AdisyonYeni
                         GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["STOKAD"].Value = GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["URUN2"].Value.ToString();
                     }
 
-                    // Subtracts one BIRIMFIYAT per click, matching the single-price add in the
-                    // plus handlers.
-                    TXT_GENELTOPLAM.Text = (C_EXTENSIONMETHOD.ToDecimal(TXT_GENELTOPLAM.Text) - C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["BIRIMFIYAT"].Value.ToString())).ToString("F");
+                    // Subtracts BIRIMFIYAT times the quantity taken off, matching the plus
+                    // handlers.
+                    TXT_GENELTOPLAM.Text = (C_EXTENSIONMETHOD.ToDecimal(TXT_GENELTOPLAM.Text) - C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["BIRIMFIYAT"].Value.ToString()) * (eskiMiktar - C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARISODEME.Rows[GRID_SIPARISODEME.CurrentRow.Index].Cells["MIKTAR2"].Value.ToString()))).ToString("F");
                 }
             }
             catch { }
