@@ -127,7 +127,7 @@ namespace DinamikFiyatAktarim
 
                 // Grouping on the trimmed barcode treats values that differ only by surrounding
                 // spaces as duplicates.
-                int icount = C_EXTENSIONMETHOD.ToInt32(C_FUNCTION.F_GETVALUE("SELECT COUNT(BARKOD) FROM (SELECT LTRIM(RTRIM(Ana_Birim_Barkod)) AS BARKOD FROM STOKKART GROUP BY LTRIM(RTRIM(Ana_Birim_Barkod)) HAVING(COUNT(LTRIM(RTRIM(Ana_Birim_Barkod))) > 1)) A", "conn"));
+                int icount = C_EXTENSIONMETHOD.ToInt32(C_FUNCTION.F_GETVALUE("SELECT COUNT(BARKOD) FROM (SELECT LTRIM(RTRIM(Ana_Birim_Barkod)) AS BARKOD FROM STOKKART WHERE LTRIM(RTRIM(Ana_Birim_Barkod)) <> '' GROUP BY LTRIM(RTRIM(Ana_Birim_Barkod)) HAVING(COUNT(LTRIM(RTRIM(Ana_Birim_Barkod))) > 1)) A", "conn"));
 
                 PBAR_AKTARIM.Maximum = icount;
 
@@ -136,7 +136,7 @@ namespace DinamikFiyatAktarim
                     LBL_AKTARIM.Visible = PBAR_AKTARIM.Visible = true;
                 }
 
-                using (SqlDataAdapter da = new SqlDataAdapter("SELECT LTRIM(RTRIM(Ana_Birim_Barkod)) AS BARKOD FROM STOKKART GROUP BY LTRIM(RTRIM(Ana_Birim_Barkod)) HAVING(COUNT(LTRIM(RTRIM(Ana_Birim_Barkod))) > 1)", conn))
+                using (SqlDataAdapter da = new SqlDataAdapter("SELECT LTRIM(RTRIM(Ana_Birim_Barkod)) AS BARKOD FROM STOKKART WHERE LTRIM(RTRIM(Ana_Birim_Barkod)) <> '' GROUP BY LTRIM(RTRIM(Ana_Birim_Barkod)) HAVING(COUNT(LTRIM(RTRIM(Ana_Birim_Barkod))) > 1)", conn))
                 {
                     using (DataTable dt = new DataTable())
                     {
