@@ -279,15 +279,13 @@ namespace KASIYERYENI
                         {
                             using (SqlDataReader sdr = cmd.ExecuteReader())
                             {
-                                if (sdr.Read())
+                                if (sdr.Read() && !sdr.IsDBNull(0))
                                 {
                                     b = (byte[])(sdr[0]);
 
 
-                                    using (MemoryStream ms = new MemoryStream(b))
-                                    {
-                                        mac = Image.FromStream(ms);
-                                    }
+                                    MemoryStream ms = new MemoryStream(b);
+                                    mac = Image.FromStream(ms);
                                 }
                                 sdr.Close();
                             }
