@@ -384,7 +384,7 @@ namespace KASIYERYENI
                     {
                         F_GETVALUE(MIKTAR, ID);
                     }
-                    else
+                    else if (KOD.Trim() != "")
                     {
                         // A match in any of the four barcode columns counts, whether a main unit,
                         // a second or third unit, or a POS main-unit barcode.
