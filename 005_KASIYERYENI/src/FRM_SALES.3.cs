@@ -525,6 +525,10 @@ namespace KASIYERYENI
                                         // example 2 x 4.50 = 9.00.
                                         GRID_PRODUCT.Rows[e.RowIndex].Cells["TOTAL"].Value =
                                             (C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[e.RowIndex].Cells["PRICE"].Value.ToString())*C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[e.RowIndex].Cells["AMOUNT"].Value.ToString())).ToString("F");
+                                        GRID_PRODUCT.Rows[e.RowIndex].Cells["INDIRIMLITUTAR"].Value =
+                                            (C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[e.RowIndex].Cells["TOTAL"].Value.ToString()) -
+                                             C_EXTENSIONMETHOD.ToDecimal(GRID_PRODUCT.Rows[e.RowIndex].Cells["ISKTUTAR"].Value.ToString())).ToString("F");
+                                        F_TOTALPRICE();
                                         
                                     }
                                     else if (dr == DialogResult.Cancel)
