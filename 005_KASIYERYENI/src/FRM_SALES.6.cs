@@ -501,8 +501,9 @@ namespace KASIYERYENI
                   {
 
                       // Everything after the leading percent sign is parsed as the rate, so "%10"
-                      // gives 10. A lone "%" or other text after it fails in Convert.ToDecimal.
-                      decimal Result = Convert.ToDecimal(TXT_ISKONTO.Text.Trim().Substring(1, TXT_ISKONTO.Text.Trim().Length - 1));
+                      // gives 10. A lone "%" or other text after it is ignored.
+                      decimal Result;
+                      if (!decimal.TryParse(TXT_ISKONTO.Text.Trim().Substring(1, TXT_ISKONTO.Text.Trim().Length - 1), out Result)) return;
 
                       // Only the upper bound is checked here. The same rate and per-line formula
                       // as the amount path follow.
