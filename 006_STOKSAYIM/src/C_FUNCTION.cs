@@ -292,13 +292,11 @@ namespace STOKSAYIM
                         {
                             using (SqlDataReader dr = com.ExecuteReader())
                             {
-                                if (dr.Read())
+                                if (dr.Read() && !dr.IsDBNull(0))
                                 {
                                     images = (byte[])(dr[0]);
-                                    using (MemoryStream st = new MemoryStream(images))
-                                    {
-                                        img = Image.FromStream(st);
-                                    }
+                                    MemoryStream st = new MemoryStream(images);
+                                    img = Image.FromStream(st);
                                 }
                                 dr.Close();
                             }
