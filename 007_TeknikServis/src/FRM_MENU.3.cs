@@ -125,13 +125,12 @@ namespace Teknik_Servis
                             }
 
 
-                            // This logs the first status of the new slip. It uses TXT_FISNO, not
-                            // D, so if the slip number was replaced above, this row can carry a
-                            // different number from the saved slip.
+                            // This logs the first status of the new slip under the saved slip
+                            // number D.
                             using (SqlCommand cmd = new SqlCommand("SP_DURUMHAREKET", con))
                             {
                                 cmd.CommandType = CommandType.StoredProcedure;
-                                cmd.Parameters.AddWithValue("@FISNO", TXT_FISNO.Text);
+                                cmd.Parameters.AddWithValue("@FISNO", D);
                                 cmd.Parameters.AddWithValue("@BELGENO", TXT_BELGENO.Text);
                                 cmd.Parameters.AddWithValue("@FISTARIHI", DTP_FISTARIH.Value);
                                 cmd.Parameters.AddWithValue("@SERINO", TXT_CSERINO.Text);
@@ -180,7 +179,7 @@ namespace Teknik_Servis
                             // result is not used either time.
                             using (FRM_YAZDIR YENI = new FRM_YAZDIR())
                             {
-                                YENI.FISNO = TXT_FISNO.Text;
+                                YENI.FISNO = D;
                                 YENI.MOD = 0;
                                 DialogResult r = YENI.ShowDialog();
 
@@ -191,7 +190,7 @@ namespace Teknik_Servis
                             }
                             using (FRM_YAZDIR YENI = new FRM_YAZDIR())
                             {
-                                YENI.FISNO = TXT_FISNO.Text;
+                                YENI.FISNO = D;
                                 YENI.MOD = 1;
                                 DialogResult r = YENI.ShowDialog();
 
@@ -239,9 +238,8 @@ namespace Teknik_Servis
                             cmd.ExecuteNonQuery();
                         }
 
-                        // This UPDATE always writes TXT_ICSERVISRAPOR as the technician note, even
-                        // for outside repairs. The outside report field is used only in the status
-                        // log below.
+                        // This UPDATE writes the in-house or outside report as the technician note,
+                        // matching the chosen repair type.
                         using (SqlCommand cmd = new SqlCommand("UPDATE SERVISFISI SET BELGENO = @BELGENO, MUSTERIID = @MUSTERIID, MUSTERISIKAYET = @SIKAYET, MUSTERINOTU = @NOT, TEKNISYENID = @TEKNISYENID, CIHAZTURU = @CIHAZTURU, MARKA = @MARKA, MODEL = @MODEL, SERINO = @SERINO, BARKOD = @BARKOD, FATURATARIHI = @FATURATARIHI, CIHAZBILGINOTU = @CIHAZBILGINOTU, TEKNISYENNOTU = @TEKNOT, ISLEMDURUMID = @ISLEMDURUMID, FISTARIHI = @FISTARIHI, MALZEME = @MALZEME, UCRET = @UCRET WHERE FISNO = @FISNO", con))
                         {
                             cmd.Parameters.AddWithValue("@BELGENO", TXT_BELGENO.Text);
@@ -256,7 +254,7 @@ namespace Teknik_Servis
                             cmd.Parameters.AddWithValue("@BARKOD", TXT_BARKOD.Text);
                             cmd.Parameters.AddWithValue("@FATURATARIHI", DTP_FATURATARIH.Value);
                             cmd.Parameters.AddWithValue("@CIHAZBILGINOTU", TXT_CIHAZBILGISI.Text);
-                            cmd.Parameters.AddWithValue("@TEKNOT", TXT_ICSERVISRAPOR.Text);
+                            cmd.Parameters.AddWithValue("@TEKNOT", RBTN_ICSERVIS.Checked ? TXT_ICSERVISRAPOR.Text : TXT_DISTEKRAPOR.Text);
                             cmd.Parameters.AddWithValue("@ISLEMDURUMID", CMBX_DURUM.SelectedValue);
                             cmd.Parameters.AddWithValue("@FISTARIHI", DTP_FISTARIH.Value);
                             cmd.Parameters.AddWithValue("@FISNO", TXT_FISNO.Text);
@@ -280,9 +278,9 @@ namespace Teknik_Servis
                             }
                             cmd.ExecuteNonQuery();
                         }
-                        // A status change is logged, and the count of the new status raised, only
-                        // when the chosen status differs from ISLEMDURUM. If it has not changed,
-                        // the earlier decrement is left without a matching increment.
+                        // A status change is logged only when the chosen status differs from
+                        // ISLEMDURUM. The count of the chosen status is raised in either case, to
+                        // match the earlier decrement.
                         if (ISLEMDURUM != Convert.ToInt32(CMBX_DURUM.SelectedValue))
                         {
                             using (SqlCommand cmd = new SqlCommand("SP_DURUMHAREKET", con))
@@ -357,6 +355,14 @@ namespace Teknik_Servis
                                     cmd2.ExecuteNonQuery();
                                 }
 
+                            }
+                        }
+                        else
+                        {
+                            using (SqlCommand cmd2 = new SqlCommand("UPDATE DURUMLAR SET DURUMSAYISI = DURUMSAYISI + 1 WHERE DURUMID = @DURUMID", con))
+                            {
+                                cmd2.Parameters.AddWithValue("@DURUMID", CMBX_DURUM.SelectedValue ?? "");
+                                cmd2.ExecuteNonQuery();
                             }
                         }
                         using (SqlCommand cmd = new SqlCommand("update MUSTERI set ADRES = @ADRES, SEHIR = @SEHIR, EVTEL = @EVTEL, CEPTEL = @CEPTEL, FAKS = @FAKS, EPOSTA = @EPOSTA WHERE ID = @ID", con))
