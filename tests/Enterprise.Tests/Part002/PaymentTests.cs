@@ -64,6 +64,26 @@ namespace Enterprise.Tests.Part002
         }
 
         [Fact]
+        public void PerPerson_ALineOfPartPortions_IsTakenWholeAtItsPriceTimesItsQuantity()
+        {
+            using (var db = StartDb())
+            using (var m = OpenMenu())
+            {
+                TakeOrder(m, 1, "333");
+                db.Execute("FIRMA", "UPDATE KANTINSATISHAREKET SET Miktar = 1.5");
+                OpenTable(m, 1);
+                Click(m, "BTN_ODEME");
+                Click(m, "BTN_KISIBASIODEME");
+                var toplam = F<TextBox>(m, "TXT_GENELTOPLAM");
+                decimal before = Dec(toplam.Text);
+                CellClick(m, "GRID_SIPARISODEME", "GRID_SIPARISODEME_CellClick", 0, 0);
+                Assert.Equal(before + 30, Dec(toplam.Text));
+                Click(m, "BTN_MINUS");
+                Assert.Equal(before, Dec(toplam.Text));
+            }
+        }
+
+        [Fact]
         public void CashPayment_GivesChange_AndPostsTheSale_WithEachProductsVat()
         {
             using (var db = StartDb())
