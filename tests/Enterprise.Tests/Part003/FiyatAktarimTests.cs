@@ -65,13 +65,13 @@ namespace Enterprise.Tests.Part003
         public void Barkod_DeletesTheNewestCardOfEachRepeatedBarcode()
         {
             sql.Execute("FIRMA", "SET IDENTITY_INSERT STOKKART ON; INSERT INTO STOKKART (Stok_ID, Stok_Ad, Ana_Birim_Barkod) VALUES " +
-                "(1, 'A', '111'), (2, 'B', '111'), (3, 'C', '222'), (4, 'D', ' 222 '), (5, 'E', '333'); SET IDENTITY_INSERT STOKKART OFF");
+                "(1, 'A', '111'), (2, 'B', '111'), (3, 'C', '222'), (4, 'D', ' 222 '), (5, 'E', '333'), (6, 'F', ''), (7, 'G', ' '); SET IDENTITY_INSERT STOKKART OFF");
 
             Click("BTN_BARKOD");
 
             Assert.Equal(new[] { "İşlem Tamamlandı." }, Ui.Messages);
             var left = sql.Query("FIRMA", "SELECT Stok_ID FROM STOKKART ORDER BY Stok_ID").Rows.Cast<System.Data.DataRow>().Select(r => (int)r[0]);
-            Assert.Equal(new[] { 1, 3, 5 }, left);
+            Assert.Equal(new[] { 1, 3, 5, 6, 7 }, left);
         }
     }
 }
