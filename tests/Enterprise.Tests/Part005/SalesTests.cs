@@ -75,6 +75,8 @@ namespace Enterprise.Tests.Part005
             Scan("1");                                   // shortcut number 1 of the cashier
             Scan("12345");
             Assert.Contains("Bu Barkoda Sahip Bir Stok Bulunamadı. Eklemek İster misiniz?", Ui.Messages);
+            Db.Execute("FIRMA", "UPDATE STOKKART SET Birim2_Barkod = '' WHERE Stok_Kod = 'ARMUT'");
+            Scan("");                                    // Enter on an empty box adds no card without a barcode
 
             Assert.Equal(3, Grid.RowCount);              // two lines and the new-row placeholder
             Assert.Equal(new[] { "ELMA", "2", "ADET", "11,80", "23,60" }, new[] { "NAME", "AMOUNT", "UNIT", "PRICE", "TOTAL" }.Select(c => Cell(0, c)));
@@ -179,6 +181,7 @@ namespace Enterprise.Tests.Part005
             Assert.Equal(new[] { "15,25", "3,60" }, new[] { "ISKRATE", "ISKTUTAR" }.Select(c => Cell(0, c)));
             Assert.Equal("20,00", C<TextBox>("TXT_NETTUTAR").Text);
 
+            Enter("TXT_ISKONTO", "%", "TXT_ISKONTO_KeyDown");
             Enter("TXT_ISKONTO", "%10", "TXT_ISKONTO_KeyDown");
             Assert.Equal("2,36", Cell(0, "ISKTUTAR"));
             Assert.Equal("21,24", C<TextBox>("TXT_NETTUTAR").Text);
