@@ -242,6 +242,7 @@ namespace Enterprise.Tests.Part007
         [Fact]
         public void NewSlip_NumberTakenMeanwhile_IsSavedUnderTheNextNumber()
         {
+            string printed = null;
             using (var m = Menu())
             {
                 sql.Execute(DB, "UPDATE IDFISNO SET FISNO = '0000000009'");
@@ -252,10 +253,11 @@ namespace Enterprise.Tests.Part007
                 F<ComboBox>(m, "CMBX_CIHAZTURU").Text = "YAZICI";
                 F<TextBox>(m, "TXT_CSERINO").Text = "SN-2";
                 F<TextBoxEx>(m, "TXT_SIKAYET").Text = "KAĞIT ÇEKMİYOR";
-                Ui.Run(() => Click(m, "BTN_ICSERVIS"), Ui.When<FRM_YAZDIR>(f => f.Close()), Ui.When<FRM_YAZDIR>(f => f.Close()));
+                Ui.Run(() => Click(m, "BTN_ICSERVIS"), Ui.When<FRM_YAZDIR>(f => { printed = f.FISNO; f.Close(); }), Ui.When<FRM_YAZDIR>(f => f.Close()));
             }
             Assert.Equal("Fiş Numarası 0000000011 olarak değiştirildi.", Ui.Messages[0]);
             Assert.Equal("0000000011", Value("SELECT FISNO FROM SERVISFISI"));
+            Assert.Equal(new object[] { "0000000011", "0000000011" }, new[] { Value("SELECT FISNO FROM DURUMHAREKET"), printed });
             Assert.Equal("0000000011", Value("SELECT FISNO FROM IDFISNO"));
         }
 
@@ -416,6 +418,7 @@ namespace Enterprise.Tests.Part007
             }
             var row = sql.Query(DB, "SELECT MUSTERIID, ISLEMDURUMID, TEKNISYENID, UCRET FROM SERVISFISI").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { 1, 1, 1, 99m }, row.ItemArray);
+            Assert.Equal(1, Count(1));
         }
 
         [Fact]
@@ -527,6 +530,8 @@ namespace Enterprise.Tests.Part007
         {
             Slip("0000000001", "B001", 8);
             Giden("0000000001", DateTime.Today);
+            Slip("0000000002", "B002", 1, "SN-2");      // came back a year ago: outside this month's list
+            Giden("0000000002", DateTime.Today.AddYears(-1));
             using (var m = Menu())
             {
                 Ribbon(m, "RBTN_GELEN");
