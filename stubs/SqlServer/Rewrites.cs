@@ -223,7 +223,7 @@ public static class Rewrites
                 t.Insert(i + 1, Raw("COLLATE " + TsqlValues.Collation));
     }
 
-    // 005 FRM_SALES.4.cs: SELECT LTRIM(RTRIM(LimitIslem)) AS LIMIT FROM CARIKART ...
+    // 005 FRM_SALES.GridEditsAndPayments.cs: SELECT LTRIM(RTRIM(LimitIslem)) AS LIMIT FROM CARIKART ...
     static void KeywordAliases(List<Tok> t, RewriteContext c)
     {
         for (int i = 1; i < t.Count; i++)
