@@ -38,7 +38,7 @@ namespace AdisyonYeni
                 if (Convert.ToDecimal(LBL_TOPMASATUTARI.Text) - ISK - tahtop < 1 || Veresiye == 1) //Ödeme tam ise
                 {
                     //***** Fatura oluşturmqa *****
-                    decimal Y5 = Convert.ToDecimal(ISK) * 100 / Convert.ToDecimal(LBL_TOPMASATUTARI.Text) / 100;
+                    decimal ISKORAN = Convert.ToDecimal(ISK) * 100 / Convert.ToDecimal(LBL_TOPMASATUTARI.Text) / 100;
 
                     // Runs the same update once per payment-grid row, marking every line of this
                     // receipt number as paid in full.
@@ -56,7 +56,7 @@ namespace AdisyonYeni
                     decimal genISK = Convert.ToDecimal(LBL_TOPMASATUTARI.Text) - F_KDVTOPLAM();
                     decimal araToplamStok = genISK;
                     // The table's VAT (each product at its own rate) after the discount.
-                    decimal toplamKdvStok = F_KDVTOPLAM() - F_KDVTOPLAM() * Y5;
+                    decimal toplamKdvStok = F_KDVTOPLAM() - F_KDVTOPLAM() * ISKORAN;
                     decimal netTutarStok = toplamKdvStok + araToplamStok;
                     decimal kdvToplamStok = toplamKdvStok;
                     decimal aTutarStok = netTutarStok;
@@ -157,9 +157,9 @@ namespace AdisyonYeni
                         // fraction.
                         decimal genelkdvStok = Convert.ToDecimal(GRID_SIPARIS.Rows[i].Cells["TUTAR"].Value.ToString());
                         decimal toplamTutarStok = genelkdvStok - C_EXTENSIONMETHOD.KDVHesapla(Convert.ToDecimal(GRID_SIPARIS.Rows[i].Cells["TUTAR"].Value.ToString()), Convert.ToDecimal(C_FUNCTION.F_DEGERAL("SELECT (CASE WHEN SatKDV IS NULL THEN '0' WHEN SatKDV IS NOT NULL THEN SatKDV END) AS SatKDV FROM STOKKART WHERE Stok_ID = '" + C_EXTENSIONMETHOD.ToInt32(GRID_SIPARIS.Rows[i].Cells["URUNID"].Value.ToString()) + "'", "conn")));
-                        // Example: TUTAR 118 with 18 VAT gives 100 net. With Y5 = 0.05 that
+                        // Example: TUTAR 118 with 18 VAT gives 100 net. With ISKORAN = 0.05 that
                         // becomes 95, which is posted as both Maliyet and KDVsizNetTutar.
-                        decimal İKtoplamTutarStok = toplamTutarStok - toplamTutarStok * Y5;
+                        decimal İKtoplamTutarStok = toplamTutarStok - toplamTutarStok * ISKORAN;
                         decimal kdvTutarStok = C_EXTENSIONMETHOD.KDVHesapla(genelkdvStok, Convert.ToDecimal(C_FUNCTION.F_DEGERAL("SELECT (CASE WHEN SatKDV IS NULL THEN '0' WHEN SatKDV IS NOT NULL THEN SatKDV END) AS SatKDV FROM STOKKART WHERE Stok_ID = '" + C_EXTENSIONMETHOD.ToInt32(GRID_SIPARIS.Rows[i].Cells["URUNID"].Value.ToString()) + "'", "conn")));
                         decimal maliyet = İKtoplamTutarStok;
 
@@ -206,13 +206,13 @@ namespace AdisyonYeni
                             command.Parameters.AddWithValue("@BirimFiyat", Convert.ToDecimal(GRID_SIPARIS.Rows[i].Cells["FIYAT"].Value.ToString()));
                             command.Parameters.AddWithValue("@KDV", Convert.ToDecimal(C_FUNCTION.F_DEGERAL("SELECT (CASE WHEN SatKDV IS NULL THEN '0' WHEN SatKDV IS NOT NULL THEN SatKDV END) AS SatKDV FROM STOKKART WHERE Stok_ID = '" + C_EXTENSIONMETHOD.ToInt32(GRID_SIPARIS.Rows[i].Cells["URUNID"].Value.ToString()) + "'", "conn")));
                             // When the sales card holds no discount, the line-level discount
-                            // fields are filled from Y5. When it does hold one, the discount is
+                            // fields are filled from ISKORAN. When it does hold one, the discount is
                             // posted once as its own line below instead, and the per-line fields
                             // stay 0.
                             if (ISK == 0)
                             {
-                                command.Parameters.AddWithValue("@ISK", (Y5 * 100).ToString());
-                                command.Parameters.AddWithValue("@ISKTutar", (Y5 * (genelkdvStok - C_EXTENSIONMETHOD.KDVHesapla(Convert.ToDecimal(GRID_SIPARIS.Rows[i].Cells["TUTAR"].Value.ToString()), Convert.ToDecimal(C_FUNCTION.F_DEGERAL("SELECT (CASE WHEN SatKDV IS NULL THEN '0' WHEN SatKDV IS NOT NULL THEN SatKDV END) AS SatKDV FROM STOKKART WHERE Stok_ID = '" + C_EXTENSIONMETHOD.ToInt32(GRID_SIPARIS.Rows[i].Cells["URUNID"].Value.ToString()) + "'", "conn"))))));
+                                command.Parameters.AddWithValue("@ISK", (ISKORAN * 100).ToString());
+                                command.Parameters.AddWithValue("@ISKTutar", (ISKORAN * (genelkdvStok - C_EXTENSIONMETHOD.KDVHesapla(Convert.ToDecimal(GRID_SIPARIS.Rows[i].Cells["TUTAR"].Value.ToString()), Convert.ToDecimal(C_FUNCTION.F_DEGERAL("SELECT (CASE WHEN SatKDV IS NULL THEN '0' WHEN SatKDV IS NOT NULL THEN SatKDV END) AS SatKDV FROM STOKKART WHERE Stok_ID = '" + C_EXTENSIONMETHOD.ToInt32(GRID_SIPARIS.Rows[i].Cells["URUNID"].Value.ToString()) + "'", "conn"))))));
                             }
                             else
                             {
@@ -246,12 +246,12 @@ namespace AdisyonYeni
                             command.Parameters.AddWithValue("@IsyeriID", C_VARIABLE.ISYERIID);
                             command.Parameters.AddWithValue("@Otv", 0);
                             command.Parameters.AddWithValue("@OtvTutar", 0);
-                            command.Parameters.AddWithValue("@TPIskTutar", (Y5 * (genelkdvStok - C_EXTENSIONMETHOD.KDVHesapla(Convert.ToDecimal(GRID_SIPARIS.Rows[i].Cells["TUTAR"].Value.ToString()), Convert.ToDecimal(C_FUNCTION.F_DEGERAL("SELECT (CASE WHEN SatKDV IS NULL THEN '0' WHEN SatKDV IS NOT NULL THEN SatKDV END) AS SatKDV FROM STOKKART WHERE Stok_ID = '" + C_EXTENSIONMETHOD.ToInt32(GRID_SIPARIS.Rows[i].Cells["URUNID"].Value.ToString()) + "'", "conn"))))));
+                            command.Parameters.AddWithValue("@TPIskTutar", (ISKORAN * (genelkdvStok - C_EXTENSIONMETHOD.KDVHesapla(Convert.ToDecimal(GRID_SIPARIS.Rows[i].Cells["TUTAR"].Value.ToString()), Convert.ToDecimal(C_FUNCTION.F_DEGERAL("SELECT (CASE WHEN SatKDV IS NULL THEN '0' WHEN SatKDV IS NOT NULL THEN SatKDV END) AS SatKDV FROM STOKKART WHERE Stok_ID = '" + C_EXTENSIONMETHOD.ToInt32(GRID_SIPARIS.Rows[i].Cells["URUNID"].Value.ToString()) + "'", "conn"))))));
                             command.Parameters.AddWithValue("@KDVsizNetTutar", maliyet);
                             // KDVliNetTutar is the VAT-inclusive row amount after the discount,
                             // for example 118 - 118 * 0.05 = 112.10.
-                            command.Parameters.AddWithValue("@KDVliNetTutar", genelkdvStok - genelkdvStok * Y5);
-                            command.Parameters.AddWithValue("@TpIsk", Y5 * 100);
+                            command.Parameters.AddWithValue("@KDVliNetTutar", genelkdvStok - genelkdvStok * ISKORAN);
+                            command.Parameters.AddWithValue("@TpIsk", ISKORAN * 100);
                             command.Parameters.AddWithValue("@Lot", "");
                             command.Parameters.AddWithValue("@SonKulTarih", "");
                             command.Parameters.AddWithValue("@SatirTonaj", 0);
@@ -263,11 +263,11 @@ namespace AdisyonYeni
                     }
 
                     // The separate discount line is written only when the sales card has a
-                    // discount amount. Its amount is the net total times Y5, for example (118 -
+                    // discount amount. Its amount is the net total times ISKORAN, for example (118 -
                     // 18) * 0.05 = 5.
                     if (ISK != 0)
                     {
-                        decimal indtoplam = (Convert.ToDecimal(LBL_TOPMASATUTARI.Text) - F_KDVTOPLAM()) * Y5;
+                        decimal indtoplam = (Convert.ToDecimal(LBL_TOPMASATUTARI.Text) - F_KDVTOPLAM()) * ISKORAN;
                         using (var command = new SqlCommand("SP_STOKHAREKET", connection))
                         {
                             command.CommandType = CommandType.StoredProcedure;
@@ -313,7 +313,7 @@ namespace AdisyonYeni
                             command.Parameters.AddWithValue("@Miktar", 0);
                             command.Parameters.AddWithValue("@BirimFiyat", 0);
                             command.Parameters.AddWithValue("@KDV", 0);
-                            command.Parameters.AddWithValue("@ISK", (Y5 * 100).ToString());
+                            command.Parameters.AddWithValue("@ISK", (ISKORAN * 100).ToString());
                             command.Parameters.AddWithValue("@ISKTutar", 0);
                             command.Parameters.AddWithValue("@KdvTutar", 0);
                             command.Parameters.AddWithValue("@Tutar", indtoplam);
@@ -363,11 +363,11 @@ namespace AdisyonYeni
                         command.ExecuteNonQuery();
                     }
 
-                    // Invoice totals. Example: total 118, VAT 18, Y5 0.05. genIsk = 100, discount
+                    // Invoice totals. Example: total 118, VAT 18, ISKORAN 0.05. genIsk = 100, discount
                     // = 5, aratoplam = 95, kdvtoplam = 118 - 5.90 - 95 = 17.10, nettutar = 112.10.
                     decimal genIsk = Convert.ToDecimal(LBL_TOPMASATUTARI.Text) - F_KDVTOPLAM();
-                    decimal aratoplam = genIsk - genIsk * Y5;
-                    decimal kdvtoplam = Convert.ToDecimal(LBL_TOPMASATUTARI.Text) - Convert.ToDecimal(LBL_TOPMASATUTARI.Text) * Y5 - aratoplam;
+                    decimal aratoplam = genIsk - genIsk * ISKORAN;
+                    decimal kdvtoplam = Convert.ToDecimal(LBL_TOPMASATUTARI.Text) - Convert.ToDecimal(LBL_TOPMASATUTARI.Text) * ISKORAN - aratoplam;
                     decimal nettutar = kdvtoplam + aratoplam;
                     decimal kdvtoplamm = kdvtoplam;
                     decimal aTutar = nettutar;
@@ -407,7 +407,7 @@ namespace AdisyonYeni
                         command.Parameters.AddWithValue("@AMBARNO", C_VARIABLE.AMBARNOID);
                         command.Parameters.AddWithValue("@ACIKLAMA", MASA + " NOLU MASA");
                         command.Parameters.AddWithValue("@BURUTTUTAR", genIsk);
-                        command.Parameters.AddWithValue("@INDIRIMTOPLAM", genIsk * Y5);
+                        command.Parameters.AddWithValue("@INDIRIMTOPLAM", genIsk * ISKORAN);
                         command.Parameters.AddWithValue("@ARATOPLAM", aratoplam);
                         command.Parameters.AddWithValue("@KDVTOPLAM", kdvtoplam);
                         command.Parameters.AddWithValue("@NETTUTAR", nettutar);
@@ -514,9 +514,9 @@ namespace AdisyonYeni
                     {
                         decimal genelkdv = Convert.ToDecimal(GRID_SIPARIS.Rows[i].Cells["TUTAR"].Value.ToString());
                         decimal toplamtutar = genelkdv - C_EXTENSIONMETHOD.KDVHesapla(Convert.ToDecimal(GRID_SIPARIS.Rows[i].Cells["TUTAR"].Value.ToString()), Convert.ToDecimal(C_FUNCTION.F_DEGERAL("SELECT (CASE WHEN SatKDV IS NULL THEN '0' WHEN SatKDV IS NOT NULL THEN SatKDV END) AS SatKDV FROM STOKKART WHERE Stok_ID = '" + C_EXTENSIONMETHOD.ToInt32(GRID_SIPARIS.Rows[i].Cells["URUNID"].Value.ToString()) + "'", "conn")));
-                        decimal İKtoplamtutar = toplamtutar - toplamtutar * Y5;
+                        decimal İKtoplamtutar = toplamtutar - toplamtutar * ISKORAN;
                         // Line VAT after the discount. Example: 118 - 5.90 - 95 = 17.10.
-                        decimal kdvTutar = genelkdv - genelkdv * Y5 - İKtoplamtutar;
+                        decimal kdvTutar = genelkdv - genelkdv * ISKORAN - İKtoplamtutar;
                         decimal maliyet = İKtoplamtutar;
 
                         using (var command = new SqlCommand("SP_FATURAHAREKET", connection))
@@ -562,8 +562,8 @@ namespace AdisyonYeni
                             command.Parameters.AddWithValue("@KDV", C_FUNCTION.F_DEGERAL("SELECT (CASE WHEN SatKDV IS NULL THEN '0' WHEN SatKDV IS NOT NULL THEN SatKDV END) AS SatKDV FROM STOKKART WHERE Stok_ID = '" + C_EXTENSIONMETHOD.ToInt32(GRID_SIPARIS.Rows[i].Cells["URUNID"].Value.ToString()) + "'", "conn"));
                             if (ISK == 0)
                             {
-                                command.Parameters.AddWithValue("@ISK", (Y5 * 100).ToString());
-                                command.Parameters.AddWithValue("@ISKTUTAR", (Y5 * (genelkdv - C_EXTENSIONMETHOD.KDVHesapla(Convert.ToDecimal(GRID_SIPARIS.Rows[i].Cells["TUTAR"].Value.ToString()), Convert.ToDecimal(C_FUNCTION.F_DEGERAL("SELECT (CASE WHEN SatKDV IS NULL THEN '0' WHEN SatKDV IS NOT NULL THEN SatKDV END) AS SatKDV FROM STOKKART WHERE Stok_ID = '" + C_EXTENSIONMETHOD.ToInt32(GRID_SIPARIS.Rows[i].Cells["URUNID"].Value.ToString()) + "'", "conn"))))));
+                                command.Parameters.AddWithValue("@ISK", (ISKORAN * 100).ToString());
+                                command.Parameters.AddWithValue("@ISKTUTAR", (ISKORAN * (genelkdv - C_EXTENSIONMETHOD.KDVHesapla(Convert.ToDecimal(GRID_SIPARIS.Rows[i].Cells["TUTAR"].Value.ToString()), Convert.ToDecimal(C_FUNCTION.F_DEGERAL("SELECT (CASE WHEN SatKDV IS NULL THEN '0' WHEN SatKDV IS NOT NULL THEN SatKDV END) AS SatKDV FROM STOKKART WHERE Stok_ID = '" + C_EXTENSIONMETHOD.ToInt32(GRID_SIPARIS.Rows[i].Cells["URUNID"].Value.ToString()) + "'", "conn"))))));
                             }
                             else
                             {
@@ -602,10 +602,10 @@ namespace AdisyonYeni
                             command.Parameters.AddWithValue("@OTV", 0);
                             command.Parameters.AddWithValue("@OTVTUTAR", 0);
                             command.Parameters.AddWithValue("@YEDIRILENMALIYET", 0);
-                            command.Parameters.AddWithValue("@TPISKTUTAR", (Y5 * (genelkdv - C_EXTENSIONMETHOD.KDVHesapla(Convert.ToDecimal(GRID_SIPARIS.Rows[i].Cells["TUTAR"].Value.ToString()), Convert.ToDecimal(C_FUNCTION.F_DEGERAL("SELECT (CASE WHEN SatKDV IS NULL THEN '0' WHEN SatKDV IS NOT NULL THEN SatKDV END) AS SatKDV FROM STOKKART WHERE Stok_ID = '" + C_EXTENSIONMETHOD.ToInt32(GRID_SIPARIS.Rows[i].Cells["URUNID"].Value.ToString()) + "'", "conn"))))));
+                            command.Parameters.AddWithValue("@TPISKTUTAR", (ISKORAN * (genelkdv - C_EXTENSIONMETHOD.KDVHesapla(Convert.ToDecimal(GRID_SIPARIS.Rows[i].Cells["TUTAR"].Value.ToString()), Convert.ToDecimal(C_FUNCTION.F_DEGERAL("SELECT (CASE WHEN SatKDV IS NULL THEN '0' WHEN SatKDV IS NOT NULL THEN SatKDV END) AS SatKDV FROM STOKKART WHERE Stok_ID = '" + C_EXTENSIONMETHOD.ToInt32(GRID_SIPARIS.Rows[i].Cells["URUNID"].Value.ToString()) + "'", "conn"))))));
                             command.Parameters.AddWithValue("@KDVSIZNETTUTAR", maliyet);
-                            command.Parameters.AddWithValue("@KDVLINETTUTAR", genelkdv - genelkdv * Y5);
-                            command.Parameters.AddWithValue("@TPISK", Y5 * 100);
+                            command.Parameters.AddWithValue("@KDVLINETTUTAR", genelkdv - genelkdv * ISKORAN);
+                            command.Parameters.AddWithValue("@TPISK", ISKORAN * 100);
                             command.Parameters.AddWithValue("@LOT", "");
                             command.Parameters.AddWithValue("@SONKULTARIH", "");
                             command.Parameters.AddWithValue("@SATIRTONAJ", 0);
@@ -625,7 +625,7 @@ namespace AdisyonYeni
 
                     if (ISK != 0)
                     {
-                        decimal indtoplam = (Convert.ToDecimal(LBL_TOPMASATUTARI.Text) - F_KDVTOPLAM()) * Y5;
+                        decimal indtoplam = (Convert.ToDecimal(LBL_TOPMASATUTARI.Text) - F_KDVTOPLAM()) * ISKORAN;
                         using (var command = new SqlCommand("SP_FATURAHAREKET", connection))
                         {
                             command.CommandType = CommandType.StoredProcedure;
@@ -667,7 +667,7 @@ namespace AdisyonYeni
                             command.Parameters.AddWithValue("@MIKTAR", 0);
                             command.Parameters.AddWithValue("@BIRIMFIYAT", 0);
                             command.Parameters.AddWithValue("@KDV", 0);
-                            command.Parameters.AddWithValue("@ISK", (Y5 * 100).ToString());
+                            command.Parameters.AddWithValue("@ISK", (ISKORAN * 100).ToString());
                             command.Parameters.AddWithValue("@ISKTUTAR", 0);
                             command.Parameters.AddWithValue("@KDVTUTAR", 0);
                             command.Parameters.AddWithValue("@TUTAR", indtoplam);
@@ -890,7 +890,7 @@ namespace AdisyonYeni
                         string ay = date.Month.ToString();
                         if (Convert.ToInt32(ay) < 10) { ay = "0" + ay; }
                         string ayAdi = F_AY(date);
-                        int HaftaINdex = C_EXTENSIONMETHOD.WeeksInYear(date);
+                        int hafta = C_EXTENSIONMETHOD.WeeksInYear(date);
 
                         using (var command = new SqlCommand("SP_POSHAREKET", connection))
                         {
@@ -941,7 +941,7 @@ namespace AdisyonYeni
                             command.Parameters.AddWithValue("@GunPos", gun);
                             command.Parameters.AddWithValue("@AyIndexPos", ay);
                             command.Parameters.AddWithValue("@AyPos", ayAdi);
-                            command.Parameters.AddWithValue("@HaftaPos", HaftaINdex);
+                            command.Parameters.AddWithValue("@HaftaPos", hafta);
                             command.Parameters.AddWithValue("@KullaniciID", pk);
                             command.Parameters.AddWithValue("@SaticiID", C_VARIABLE.SATICIID);
                             command.Parameters.AddWithValue("@Ozel", 0);

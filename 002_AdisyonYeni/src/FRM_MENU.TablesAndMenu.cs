@@ -202,25 +202,25 @@ namespace AdisyonYeni
                 if (conn.State == ConnectionState.Closed)
                 { conn.Open(); }
 
-                string FisNox = C_FUNCTION.F_DEGERAL("Select Fis_No from KANTINSATISKART where Masa_ID = '" + id + "' and Masa_Kapandi = 'False'", "conn");
-                string ISKXx = C_FUNCTION.F_DEGERAL("Select (case when ISK_Tutar IS NULL then '0' when ISK_Tutar IS NOT NULL then ISK_Tutar end) as ISK from KANTINSATISKART where Masa_ID = '" + id + "' and Masa_Kapandi = 'False'", "conn");
+                string FISNO = C_FUNCTION.F_DEGERAL("Select Fis_No from KANTINSATISKART where Masa_ID = '" + id + "' and Masa_Kapandi = 'False'", "conn");
+                string ISKTUTAR = C_FUNCTION.F_DEGERAL("Select (case when ISK_Tutar IS NULL then '0' when ISK_Tutar IS NOT NULL then ISK_Tutar end) as ISK from KANTINSATISKART where Masa_ID = '" + id + "' and Masa_Kapandi = 'False'", "conn");
 
-                decimal ISKXxo = 0;
-                if (ISKXx != "0")
+                decimal ISKORAN = 0;
+                if (ISKTUTAR != "0")
                 {
                     // Gives the discount as a fraction of the bill total. For example, a discount
                     // of 15 on a total of 150 gives 15 * 100 / 150 / 100 = 0.1. A total of 0 would
                     // throw.
-                    ISKXxo = Convert.ToDecimal(ISKXx) * 100 / Convert.ToDecimal(C_FUNCTION.F_DEGERAL("Select Tutar from KANTINSATISKART where Masa_ID = '" + id + "' and Masa_Kapandi = 'False'", "conn")) / 100;
+                    ISKORAN = Convert.ToDecimal(ISKTUTAR) * 100 / Convert.ToDecimal(C_FUNCTION.F_DEGERAL("Select Tutar from KANTINSATISKART where Masa_ID = '" + id + "' and Masa_Kapandi = 'False'", "conn")) / 100;
                 }
 
-                BTN_FISNO.Text = FisNox;
+                BTN_FISNO.Text = FISNO;
 
                 // Cancelled lines, those with Iptal set, are left out, and the newest lines come
                 // first. KALAN is the quantity not yet paid.
                 using (SqlCommand cmd = new SqlCommand("Select Hareket_ID, Miktar, Stok_Ad, Od_Miktar, Stok_ID, Fiyati, Tutar, (Miktar - Od_Miktar) AS KALAN, LTRIM(RTRIM(Aciklama)) AS ACIKLAMA FROM KANTINSATISHAREKET where Iptal is null and Fis_No = @fisno order by Hareket_ID desc", conn))
                 {
-                    cmd.Parameters.AddWithValue("@fisno", (object)FisNox ?? DBNull.Value);
+                    cmd.Parameters.AddWithValue("@fisno", (object)FISNO ?? DBNull.Value);
                     using (SqlDataReader reader = cmd.ExecuteReader())
                     {
                         int sayac = 0;
@@ -491,8 +491,8 @@ namespace AdisyonYeni
             // A user with no rights gets 18 zeros, so the Substring calls below on positions 10,
             // 15 and 16 stay in range.
             C_VARIABLE.YETKI = C_FUNCTION.F_DEGERAL("SELECT CASE WHEN ADISYONYETKI is null then '000000000000000000' when ADISYONYETKI is not null then ADISYONYETKI end FROM ADISYONKULLANICI WHERE KULLANICIID = '" + C_VARIABLE.KULID + "' and FIRMAID = '" + C_VARIABLE.FIRMAID + "'", "conn");
-            string BNYNC = C_FUNCTION.F_DEGERAL("SELECT YONETICI FROM ADISYONKULLANICI WHERE KULLANICIID = '" + C_VARIABLE.KULID + "' and FIRMAID = '" + C_VARIABLE.FIRMAID + "'", "conn");
-            if (BNYNC == "False")
+            string YONETICI = C_FUNCTION.F_DEGERAL("SELECT YONETICI FROM ADISYONKULLANICI WHERE KULLANICIID = '" + C_VARIABLE.KULID + "' and FIRMAID = '" + C_VARIABLE.FIRMAID + "'", "conn");
+            if (YONETICI == "False")
             {
             }
 

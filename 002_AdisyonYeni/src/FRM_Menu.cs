@@ -251,49 +251,49 @@ namespace AdisyonYeni
         {
             // Month is 1 to 12 and ToString gives it with no leading zero, so the cases match "1"
             // and not "01". For example, a date in March gives "3", which returns "MART".
-            string SonuC = (tarih ?? DateTime.Today).Month.ToString();
+            string AYADI = (tarih ?? DateTime.Today).Month.ToString();
             // Every month value is covered, so the numeric string is never returned as it stands.
             // The names are upper case Turkish, including dotted İ, for printing.
-            switch (SonuC)
+            switch (AYADI)
             {
                 case "1":
-                    SonuC = "OCAK";
+                    AYADI = "OCAK";
                     break;
                 case "2":
-                    SonuC = "ŞUBAT";
+                    AYADI = "ŞUBAT";
                     break;
                 case "3":
-                    SonuC = "MART";
+                    AYADI = "MART";
                     break;
                 case "4":
-                    SonuC = "NİSAN";
+                    AYADI = "NİSAN";
                     break;
                 case "5":
-                    SonuC = "MAYIS";
+                    AYADI = "MAYIS";
                     break;
                 case "6":
-                    SonuC = "HAZİRAN";
+                    AYADI = "HAZİRAN";
                     break;
                 case "7":
-                    SonuC = "TEMMUZ";
+                    AYADI = "TEMMUZ";
                     break;
                 case "8":
-                    SonuC = "AĞUSTOS";
+                    AYADI = "AĞUSTOS";
                     break;
                 case "9":
-                    SonuC = "EYLÜL";
+                    AYADI = "EYLÜL";
                     break;
                 case "10":
-                    SonuC = "EKİM";
+                    AYADI = "EKİM";
                     break;
                 case "11":
-                    SonuC = "KASIM";
+                    AYADI = "KASIM";
                     break;
                 case "12":
-                    SonuC = "ARALIK";
+                    AYADI = "ARALIK";
                     break;
             }
-            return SonuC;
+            return AYADI;
         }
 
         #region KDVTOPLAM

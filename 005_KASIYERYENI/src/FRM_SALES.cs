@@ -344,7 +344,7 @@ namespace KASIYERYENI
 
                     C_FUNCTION.F_RUNSQL("UPDATE STOKHAREKETKART SET Tarih = '" + DTP_DATE.Value.ToShortDateString() + "', Saat = '" + System.DateTime.Now.ToShortTimeString() + "', Burut_Tutar = '" + BURUTTUTAR + "', Indirim_Toplam = '" + INDIRIMTOPLAM + "', Ara_Toplam = '" + ARATOPLAM + "', KDV_Toplam = '" + KDVTOPLAM + "', Net_Tutar = '" + NETTUTAR + "', Toplam_KDV = '" + KDVTOPLAM + "', BTutar = '" + NETTUTAR + "', Cari_ID = '" + customerIdLabel.Text.Replace("'", "''") + "', Cari_Kod = '" + TXT_CARICODE.Text.Replace("'", "''") + "', Cari_Unvan = '" + TXT_UNVAN.Text.Replace("'", "''") + "', Deg_Kullanici = '" + C_VARIABLE.USERID + "', Deg_Tarih = '" + System.DateTime.Now.ToShortDateString() + "', Deg_Saat = '" + System.DateTime.Now.ToShortTimeString() + "', Gun = '" + DTP_DATE.Value.Day.ToString().GUN() + "', AY_Index = '" + DTP_DATE.Value.Month.ToString().AYINDEX() + "', Ay = '" + C_FUNCTION.GetTurkishMonthName(DTP_DATE.Value) + "', Hafta = '" + DTP_DATE.Value.WeeksInYear() + "' WHERE Fatura_ID = '" + ISLEMID + "'", "conn");
 
-                    string SQLonemli = C_FUNCTION.F_GETVALUE("SELECT Fis_No FROM STOKHAREKET WHERE Stok_HareketKart_ID = '" + Liste[0].ToString().ToInt32() + "'", "conn"); C_FUNCTION.F_RUNSQL("DELETE FROM STOKHAREKET WHERE Stok_HareketKart_ID = '" + Liste[0].ToString().ToInt32() + "'", "conn");
+                    string FISNO = C_FUNCTION.F_GETVALUE("SELECT Fis_No FROM STOKHAREKET WHERE Stok_HareketKart_ID = '" + Liste[0].ToString().ToInt32() + "'", "conn"); C_FUNCTION.F_RUNSQL("DELETE FROM STOKHAREKET WHERE Stok_HareketKart_ID = '" + Liste[0].ToString().ToInt32() + "'", "conn");
                     for (int i = 0; i < GRID_PRODUCT.RowCount - 1; i++)
                     {
                         KDVSIZNET = GRID_PRODUCT.Rows[i].Cells["TOTAL"].Value.ToString().ToDecimal() - GRID_PRODUCT.Rows[i].Cells["TOTAL"].Value.ToString().ToDecimal().KDVHesapla(GRID_PRODUCT.Rows[i].Cells["KDV"].Value.ToString().ToDecimal()); KDVSIZNET -= (KDVSIZNET * (GRID_PRODUCT.Rows[i].Cells["ISKRATE"].Value.ToString().ToDecimal() / 100));
@@ -352,7 +352,7 @@ namespace KASIYERYENI
                         cmdUrunHareket.CommandType        = CommandType.StoredProcedure;
                         cmdUrunHareket.Parameters.AddWithValue("@StokHareketID",    Liste[0].ToString().ToInt32());
                         cmdUrunHareket.Parameters.AddWithValue("@Tarih",            DTP_DATE.Value.ToShortDateString());
-                        cmdUrunHareket.Parameters.AddWithValue("@FisNo",            SQLonemli);
+                        cmdUrunHareket.Parameters.AddWithValue("@FisNo",            FISNO);
                         cmdUrunHareket.Parameters.AddWithValue("@IslemNo",          (i + 1));
                         cmdUrunHareket.Parameters.AddWithValue("@IslemTipi",        "Satış İrsaliyesi");
                         cmdUrunHareket.Parameters.AddWithValue("@SatirTipi",        "Mal");

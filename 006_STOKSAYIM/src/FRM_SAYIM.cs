@@ -158,11 +158,11 @@ namespace STOKSAYIM
                 DialogResult DR = FRM.ShowDialog();
                 if (DR == DialogResult.OK)
                 {
-                    string SANALYM = "";
+                    string FISNO = "";
                     using (SqlConnection conn = new SqlConnection(C_DATABASE.DB_CONNECT(true)))
                     {
                         if (conn.State == ConnectionState.Closed) conn.Open();
-                        if (this.SAYIM == "") SANALYM = C_FUNCTION.F_INCREMENT(C_FUNCTION.F_GETVALUE("SELECT CASE WHEN LTRIM(RTRIM(IP)) = '' THEN '0000000001' WHEN LTRIM(RTRIM(IP)) IS NULL THEN '0000000001' WHEN LTRIM(RTRIM(IP)) IS NOT NULL THEN LTRIM(RTRIM(IP)) END FROM IP_STKVIR", "conn"), C_FUNCTION.Mode.Numeric).ToString(); else SANALYM = KAYITLIFISNO;
+                        if (this.SAYIM == "") FISNO = C_FUNCTION.F_INCREMENT(C_FUNCTION.F_GETVALUE("SELECT CASE WHEN LTRIM(RTRIM(IP)) = '' THEN '0000000001' WHEN LTRIM(RTRIM(IP)) IS NULL THEN '0000000001' WHEN LTRIM(RTRIM(IP)) IS NOT NULL THEN LTRIM(RTRIM(IP)) END FROM IP_STKVIR", "conn"), C_FUNCTION.Mode.Numeric).ToString(); else FISNO = KAYITLIFISNO;
                         for (int I = 0; I < GRID_SAYIM.RowCount; I++)
                         {
                             decimal MALIYET = C_EXTENSIONMETHOD.ToDecimal(C_FUNCTION.F_MALIYET(DateTime.Now, C_EXTENSIONMETHOD.ToInt32(GRID_SAYIM.Rows[I].Cells["ID"].Value.ToString())));
@@ -172,7 +172,7 @@ namespace STOKSAYIM
                                 {
                                     cmd.CommandType = CommandType.StoredProcedure;
                                     cmd.Parameters.AddWithValue("@TARIH", DateTime.Now);
-                                    cmd.Parameters.AddWithValue("@FISNO", SANALYM);
+                                    cmd.Parameters.AddWithValue("@FISNO", FISNO);
                                     cmd.Parameters.AddWithValue("@BELGENO", "");
                                     cmd.Parameters.AddWithValue("@AMBARNO", C_VARIABLE.AMBARNO);
                                     cmd.Parameters.AddWithValue("@ACIKLAMA", "");
@@ -235,7 +235,7 @@ namespace STOKSAYIM
                             }
                         }
                     }
-                    if (this.SAYIM == "") C_FUNCTION.F_RUNSQL("UPDATE IP_STKVIR SET IP = '" + SANALYM + "'", "conn");
+                    if (this.SAYIM == "") C_FUNCTION.F_RUNSQL("UPDATE IP_STKVIR SET IP = '" + FISNO + "'", "conn");
                     DialogResult = DialogResult.OK;
                 }
                 else if (DR == DialogResult.Cancel)
