@@ -78,13 +78,13 @@ namespace AdisyonYeni
                                             decimal od = Convert.ToDecimal(GRID_SIPARISODEME.Rows[i].Cells["ODENECEKTUTAR"].Value.ToString());
                                             // Looks up the item's sales VAT rate, with 0 when it
                                             // is null. Each row costs a separate query.
-                                            decimal kdv = Convert.ToDecimal(C_FUNCTION.F_DEGERAL("SELECT (CASE WHEN SatKDV IS NULL THEN '0' WHEN SatKDV IS NOT NULL THEN SatKDV END) AS SatKDV FROM STOKKART WHERE Stok_ID = '" + Convert.ToString(GRID_SIPARISODEME.Rows[i].Cells["STOKID"].Value.ToString()).ToInt32() + "'", "conn"));
+                                            decimal kdv = Convert.ToDecimal(C_FUNCTION.F_DEGERAL("SELECT (CASE WHEN SatKDV IS NULL THEN '0' WHEN SatKDV IS NOT NULL THEN SatKDV END) AS SatKDV FROM STOKKART WHERE Stok_ID = '" + GRID_SIPARISODEME.Rows[i].Cells["STOKID"].Value.ToString().ToInt32() + "'", "conn"));
                                             // Strips VAT, applies the fraction, then adds VAT
                                             // back, rounded to 2 places. Because of the rounding,
                                             // the row sum can differ by cents from the balance
                                             // above. Example: od 118, kdv 18 gives a net of 100,
                                             // 75 after the discount, and 88.50 shown.
-                                            GRID_SIPARISODEME.Rows[i].Cells["ODENECEKTUTAR"].Value = Convert.ToDecimal(Math.Round(((od * 100 / (100 + kdv)) - (od * 100 / (100 + kdv)) * iskontoKdvsiz) *(100+kdv) /100,2)).ToString("F");
+                                            GRID_SIPARISODEME.Rows[i].Cells["ODENECEKTUTAR"].Value = Math.Round(((od * 100 / (100 + kdv)) - (od * 100 / (100 + kdv)) * iskontoKdvsiz) *(100+kdv) /100,2).ToString("F");
                                         }
                                     }
                                     // Both the collected amount and the grand total are reset to
@@ -144,8 +144,8 @@ namespace AdisyonYeni
                                                 C_FUNCTION.F_DEGERAL("select case when LTRIM(RTRIM(O_Kod6)) is null then '' when LTRIM(RTRIM(O_Kod6)) = '' then '' when LTRIM(RTRIM(O_Kod6)) ='0' then LTRIM(RTRIM(O_Kod6)) end as O_Kod6 from STOKKART where Stok_ID = '" + GRID_SIPARISODEME.Rows[i].Cells["STOKID"].Value.ToString().ToInt32() + "'", "conn") != "0")
                                             {
                                                 decimal od = Convert.ToDecimal(GRID_SIPARISODEME.Rows[i].Cells["ODENECEKTUTAR"].Value.ToString());
-                                                decimal kdv = Convert.ToDecimal(C_FUNCTION.F_DEGERAL("SELECT (CASE WHEN SatKDV IS NULL THEN '0' WHEN SatKDV IS NOT NULL THEN SatKDV END) AS SatKDV FROM STOKKART WHERE Stok_ID = '" + Convert.ToString(GRID_SIPARISODEME.Rows[i].Cells["STOKID"].Value.ToString()).ToInt32() + "'", "conn"));
-                                                GRID_SIPARISODEME.Rows[i].Cells["ODENECEKTUTAR"].Value = Convert.ToDecimal(Math.Round(((od * 100 / (100 + kdv)) - (od * 100 / (100 + kdv)) * iskontoKdvsiz) * (100 + kdv) / 100, 2)).ToString("F");
+                                                decimal kdv = Convert.ToDecimal(C_FUNCTION.F_DEGERAL("SELECT (CASE WHEN SatKDV IS NULL THEN '0' WHEN SatKDV IS NOT NULL THEN SatKDV END) AS SatKDV FROM STOKKART WHERE Stok_ID = '" + GRID_SIPARISODEME.Rows[i].Cells["STOKID"].Value.ToString().ToInt32() + "'", "conn"));
+                                                GRID_SIPARISODEME.Rows[i].Cells["ODENECEKTUTAR"].Value = Math.Round(((od * 100 / (100 + kdv)) - (od * 100 / (100 + kdv)) * iskontoKdvsiz) * (100 + kdv) / 100, 2).ToString("F");
                                                 // sonuc collects the new bill total from the rounded
                                                 // row amounts, so the balance matches what the grid
                                                 // shows.
@@ -159,8 +159,8 @@ namespace AdisyonYeni
                                             if (GRID_SIPARISODEME.Rows[i].Cells["ODENECEKTUTAR"].Value.ToString() != "--")
                                             {
                                                 decimal od = Convert.ToDecimal(GRID_SIPARISODEME.Rows[i].Cells["ODENECEKTUTAR"].Value.ToString());
-                                                decimal kdv = Convert.ToDecimal(C_FUNCTION.F_DEGERAL("SELECT (CASE WHEN SatKDV IS NULL THEN '0' WHEN SatKDV IS NOT NULL THEN SatKDV END) AS SatKDV FROM STOKKART WHERE Stok_ID = '" + Convert.ToString(GRID_SIPARISODEME.Rows[i].Cells["STOKID"].Value.ToString()).ToInt32() + "'", "conn"));
-                                                GRID_SIPARISODEME.Rows[i].Cells["ODENECEKTUTAR"].Value = Convert.ToDecimal(Math.Round(((od * 100 / (100 + kdv)) - (od * 100 / (100 + kdv)) * iskontoKdvsiz) * (100 + kdv) / 100, 2)).ToString("F");
+                                                decimal kdv = Convert.ToDecimal(C_FUNCTION.F_DEGERAL("SELECT (CASE WHEN SatKDV IS NULL THEN '0' WHEN SatKDV IS NOT NULL THEN SatKDV END) AS SatKDV FROM STOKKART WHERE Stok_ID = '" + GRID_SIPARISODEME.Rows[i].Cells["STOKID"].Value.ToString().ToInt32() + "'", "conn"));
+                                                GRID_SIPARISODEME.Rows[i].Cells["ODENECEKTUTAR"].Value = Math.Round(((od * 100 / (100 + kdv)) - (od * 100 / (100 + kdv)) * iskontoKdvsiz) * (100 + kdv) / 100, 2).ToString("F");
                                                 sonuc += Convert.ToDecimal(GRID_SIPARISODEME.Rows[i].Cells["ODENECEKTUTAR"].Value.ToString());
                                             }
                                         }
@@ -169,7 +169,7 @@ namespace AdisyonYeni
                                     {
                                         // The stored discount is the old table total minus the
                                         // summed rows.
-                                        cmd.Parameters.AddWithValue("@indirim", Convert.ToDecimal(LBL_TOPMASATUTARI.Text) - Convert.ToDecimal(sonuc));
+                                        cmd.Parameters.AddWithValue("@indirim", Convert.ToDecimal(LBL_TOPMASATUTARI.Text) - sonuc);
                                         cmd.Parameters.AddWithValue("@masa", MASA);
                                         cmd.ExecuteNonQuery();
                                     }

@@ -38,7 +38,7 @@ namespace AdisyonYeni
                 if (Convert.ToDecimal(LBL_TOPMASATUTARI.Text) - ISK - tahtop < 1 || Veresiye == 1) //Ödeme tam ise
                 {
                     //***** Fatura oluşturmqa *****
-                    decimal ISKORAN = Convert.ToDecimal(ISK) * 100 / Convert.ToDecimal(LBL_TOPMASATUTARI.Text) / 100;
+                    decimal ISKORAN = ISK * 100 / Convert.ToDecimal(LBL_TOPMASATUTARI.Text) / 100;
 
                     // Runs the same update once per payment-grid row, marking every line of this
                     // receipt number as paid in full.
