@@ -210,6 +210,7 @@ namespace Teknik_Servis
                     con.Open();
                 }
                 GRBX_MUSUPDATE.Visible = true;
+                MUSUPDATEID = MUSID;
                 using (SqlCommand sel = new SqlCommand("select CARIKOD, CARIUNVAN, ADRES = case when LTRIM(RTRIM(ADRES)) = '' then '-' when LTRIM(RTRIM(ADRES)) <> '' then LTRIM(RTRIM(ADRES)) end, SEHIR= case when LTRIM(RTRIM(SEHIR)) = '' then '-' when LTRIM(RTRIM(SEHIR)) <> '' then LTRIM(RTRIM(SEHIR)) end, EVTEL= case when LTRIM(RTRIM(EVTEL)) = '' then '-' when LTRIM(RTRIM(EVTEL)) <> '' then LTRIM(RTRIM(EVTEL)) end, CEPTEL= case when LTRIM(RTRIM(CEPTEL)) = '' then '-' when LTRIM(RTRIM(CEPTEL)) <> '' then LTRIM(RTRIM(CEPTEL)) end, FAKS= case when LTRIM(RTRIM(FAKS)) = '' then '-' when LTRIM(RTRIM(FAKS)) <> '' then LTRIM(RTRIM(FAKS)) end, EPOSTA= case when LTRIM(RTRIM(EPOSTA)) = '' then '-' when LTRIM(RTRIM(EPOSTA)) <> '' then LTRIM(RTRIM(EPOSTA)) end from MUSTERI  where ID = '" + MUSID + "'", con))
                 {
                     using (SqlDataReader drshowcls = sel.ExecuteReader())
@@ -254,7 +255,7 @@ namespace Teknik_Servis
                 {
                     con.Open();
                 }
-                using (SqlCommand GUNCELLE = new SqlCommand("update MUSTERI set CARIKOD = @CARIKOD, CARIUNVAN = @CARIUNVAN, ADRES = @ADRES, SEHIR = @SEHIR, EVTEL = @EVTEL, CEPTEL = @CEPTEL, FAKS = @FAKS, EPOSTA = @EPOSTA where ID = '" + Convert.ToInt32(GRID_MUSUPDATE.Rows[GRID_MUSUPDATE.CurrentRow.Index].Cells[0].Value.ToString()) + "'", con))
+                using (SqlCommand GUNCELLE = new SqlCommand("update MUSTERI set CARIKOD = @CARIKOD, CARIUNVAN = @CARIUNVAN, ADRES = @ADRES, SEHIR = @SEHIR, EVTEL = @EVTEL, CEPTEL = @CEPTEL, FAKS = @FAKS, EPOSTA = @EPOSTA where ID = '" + MUSUPDATEID + "'", con))
                 {
                     GUNCELLE.Parameters.AddWithValue("@CARIUNVAN", TXT_CARIUNVAN.Text);
                     GUNCELLE.Parameters.AddWithValue("@CARIKOD", TXT_UCARIKOD.Text);

@@ -12,6 +12,7 @@ namespace Teknik_Servis
     {
         private int RowIndex = 0;
         private int MUSTERI = 0;
+        private int MUSUPDATEID = 0;
         private DateTime Ayinilkgunu;
         private DateTime Ayinsongunu;
         private string gecmisSeriNo = "";

@@ -588,10 +588,13 @@ namespace Enterprise.Tests.Part007
                 Cell(m, "GRID_MUSUPDATE", "GRID_MUSUPDATE_CellDoubleClick");
                 Assert.Equal("İZMİR", F<TextBoxEx>(m, "TXT_USEHIR").Text);
                 F<TextBoxEx>(m, "TXT_UADRES").Text = "CUMHURİYET BLV. 5";
+                // Another customer found in the list meanwhile is not the one updated.
+                F<SearchTextBox>(m, "STXT_MUSARA").Text = "D001";
                 Click(m, "BTN_UUPDATE");
                 Assert.False(F<GroupBox>(m, "GRBX_MUSUPDATE").Visible);
             }
             Assert.Equal("CUMHURİYET BLV. 5", Value("SELECT ADRES FROM MUSTERI WHERE ID = 1"));
+            Assert.Equal("SANAYİ SİT.", Value("SELECT ADRES FROM MUSTERI WHERE ID = 2"));
         }
     }
 }
