@@ -225,10 +225,9 @@ namespace AdisyonYeni
                                                                             "FROM STOKKART WHERE Stok_ID = '" + C_EXTENSIONMETHOD.ToInt32(GRID_SIPARISODEME.Rows[i].Cells["STOKID"].Value.ToString()) + "'", "conn"));
 
                         // ORAN is the discount as a fraction of the table total. Example: 10 off
-                        // 200 gives 0,05. A table total of 0 throws DivideByZeroException, even
-                        // when there is no discount, because this line runs before the ISKONTO
-                        // check.
-                        decimal ORAN = (ISKONTO * 100 / Convert.ToDecimal(LBL_TOPMASATUTARI.Text)) / 100;
+                        // 200 gives 0,05. A table total of 0, such as one of free items only,
+                        // gives 0.
+                        decimal ORAN = Convert.ToDecimal(LBL_TOPMASATUTARI.Text) == 0 ? 0 : (ISKONTO * 100 / Convert.ToDecimal(LBL_TOPMASATUTARI.Text)) / 100;
 
                         if (ISKONTO == 0)
                         {
@@ -240,15 +239,13 @@ namespace AdisyonYeni
                         else
                         {
                             decimal TOPLAM = (C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARIS.Rows[i].Cells["FIYAT"].Value.ToString()) * C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARIS.Rows[i].Cells["KALANMIK"].Value.ToString()));
-                            if (GRID_SIPARIS.Rows[i].Cells["ODENMEDURUMU"].Value.ToString() == "0")
-                            {
-                                // The discount is applied to the net price, and then VAT is added
-                                // back. Example: TOPLAM 118, KDV 18, ORAN 0,05: net 100, minus 5
-                                // is 95, times 1,18 is 112,10. That is the same as
-                                // TOPLAM*(1-ORAN), rounded to 2 places.
-                                GRID_SIPARISODEME.Rows[i].Cells["ODENECEKTUTAR"].Value = Math.Round((TOPLAM * 100 / (100 + KDV) - ((TOPLAM * 100 / (100 + KDV)) * ORAN)) * (100 + KDV) / 100, 2).ToString("F");
-                            }
-                            else
+                            // The discount is applied to the net price, and then VAT is added
+                            // back. Example: TOPLAM 118, KDV 18, ORAN 0,05: net 100, minus 5
+                            // is 95, times 1,18 is 112,10. That is the same as
+                            // TOPLAM*(1-ORAN), rounded to 2 places. A line paid in part is
+                            // priced for its remaining quantity.
+                            GRID_SIPARISODEME.Rows[i].Cells["ODENECEKTUTAR"].Value = Math.Round((TOPLAM * 100 / (100 + KDV) - ((TOPLAM * 100 / (100 + KDV)) * ORAN)) * (100 + KDV) / 100, 2).ToString("F");
+                            if (GRID_SIPARIS.Rows[i].Cells["ODENMEDURUMU"].Value.ToString() != "0")
                             {
                                 TOPLAM = (C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARIS.Rows[i].Cells["FIYAT"].Value.ToString()) * C_EXTENSIONMETHOD.ToDecimal(GRID_SIPARIS.Rows[i].Cells["ODENMEDURUMU"].Value.ToString()));
                                 // Lines already paid add their paid quantity (ODENMEDURUMU) times

@@ -206,7 +206,7 @@ namespace AdisyonYeni
                 string ISKTUTAR = C_FUNCTION.F_DEGERAL("Select (case when ISK_Tutar IS NULL then '0' when ISK_Tutar IS NOT NULL then ISK_Tutar end) as ISK from KANTINSATISKART where Masa_ID = '" + id + "' and Masa_Kapandi = 'False'", "conn");
 
                 decimal ISKORAN = 0;
-                if (ISKTUTAR != "0")
+                if (Convert.ToDecimal(ISKTUTAR) != 0)
                 {
                     // Gives the discount as a fraction of the bill total. For example, a discount
                     // of 15 on a total of 150 gives 15 * 100 / 150 / 100 = 0.1. A total of 0 would

@@ -191,6 +191,31 @@ namespace Enterprise.Tests.Part002
         }
 
         [Fact]
+        public void PaymentScreen_OfAFreeTable_AndTheWholeBill_OfADiscountedTableWithALinePaidInPart()
+        {
+            using (var db = StartDb())
+            using (var m = OpenMenu())
+            {
+                db.Execute("FIRMA", "UPDATE STOKFIYAT SET Ana_Birim_Fiyat = 0 WHERE Stok_ID = 1");
+                OpenTable(m, 2);
+                Barcode(m, "111", Ui.When<FRM_EKOZELLIK>(f => Ui.Find<Button>(f, "BTN_VAZGEC").PerformClick()));
+                Click(m, "BTN_ODEME");
+                Assert.Equal("0,00", F<Label>(m, "LBL_KALANBAKIYE").Text);
+                Assert.True(F<TableLayoutPanel>(m, "TBL_ODEME").Visible);
+                Click(m, "BTN_ODEMECIKIS");
+
+                TakeOrder(m, 1, "333");
+                db.Execute("FIRMA", "UPDATE KANTINSATISHAREKET SET Miktar = 2, Od_Miktar = 1, Tutar = 40 WHERE Stok_ID = 3; UPDATE KANTINSATISKART SET Tutar = 40, ISK_Tutar = 4 WHERE Masa_ID = 1");
+                OpenTable(m, 1);
+                Click(m, "BTN_ODEME");
+                Click(m, "BTN_TUMADS");
+                Assert.Equal("36,00", F<TextBox>(m, "TXT_GENELTOPLAM").Text);
+                Assert.Equal(new[] { "18,00" }, Column(m, "GRID_SIPARISODEME", "ODENECEKTUTAR"));
+                Assert.Equal(new[] { "1" }, Column(m, "GRID_SIPARISODEME", "DURUMID"));
+            }
+        }
+
+        [Fact]
         public void Counters_GiveEachSettledSaleItsOwnNumbers()
         {
             using (var db = StartDb())
