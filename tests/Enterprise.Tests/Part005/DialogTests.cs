@@ -85,6 +85,19 @@ INSERT INTO HEDIYECEKI (Cek_No, Tutar) VALUES ('HC7', 5);");
 
             Assert.Equal("23,60", Row("SELECT ATutar FROM CARIHAREKET"));
             Assert.Equal("1|20,00|0,40;2|3,60|0,05", Rows("SELECT Anlasma_ID, TUTAR, Kesinti_Tutar FROM POSHAREKET ORDER BY Anlasma_ID"));
+
+            // Re-saved under another slip number: refused, and a standalone collection stays.
+            Db.Execute("FIRMA", "INSERT INTO KASAHAREKET (Fatura_ID, Islem_Tipi, BTutar) VALUES (0, 'Nakit Tahsilat Fişi', 5)");
+            using (var edit = new FRM_SALES { DEGISTIR = 1, ISLEMID = 1 })
+            {
+                edit.Show();
+                Set(edit, "TXT_FISNO", "0000000009");
+                Ui.Run(() => C<Button>(edit, "BTN_KREDIKARTI").PerformClick(), Ui.When<FRM_KKARTIODEME>(f => Ok(f)));
+                Assert.Equal("Bu Fiş Numarasına bağlı Fatura bulunmaktadır.", Ui.Messages.Single());
+                Ui.Find<DataGridView>(edit, "GRID_PRODUCT").Rows.Clear();
+                Ui.Run(() => edit.Close());
+            }
+            Assert.Equal("5,00", Row("SELECT BTutar FROM KASAHAREKET WHERE Fatura_ID = 0"));
         }
 
         [Fact]
